@@ -21,12 +21,18 @@ namespace RenteNix
         {
             try
             {
-                return System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
+                return DeploymentVersie();
             }
             catch
             {
                 return "Ontwikkel";
             }
+        }
+        // Apart, zodat ook een ontbrekend System.Deployment (Mono) binnen de try van VersieNummer valt.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string DeploymentVersie()
+        {
+            return System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
         }
         private void FrmZendatixInfo_Load(object sender, EventArgs e)
         {

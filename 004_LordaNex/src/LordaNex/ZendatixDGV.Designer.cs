@@ -23,30 +23,20 @@ namespace LordaNex
         private void InitializeComponent()
         {
             var dataGridViewCellStyle6 = new DataGridViewCellStyle();
-            this.dgv = new DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
-            // 
-            // dgv
-            // 
-            this.dgv.AllowUserToAddRows = false;
-            this.dgv.AllowUserToDeleteRows = false;
+            this.AllowUserToAddRows = false;
+            this.AllowUserToDeleteRows = false;
             dataGridViewCellStyle6.BackColor = Color.FromArgb(192, 255, 192);
-            this.dgv.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
-            this.dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgv.Location = new Point(24, 55);
-            this.dgv.Name = "dgv";
-            this.dgv.ReadOnly = true;
-            this.dgv.Size = new Size(52, 46);
-            this.dgv.TabIndex = 0;
+            this.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.ReadOnly = true;
             // 
             // ZendatixDGV
             // 
-            this.Controls.Add(this.dgv);
             this.Name = "ZendatixDGV";
-            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
         }
-        private DataGridView dgv;
     }
 }

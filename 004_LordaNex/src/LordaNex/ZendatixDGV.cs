@@ -5,8 +5,7 @@ namespace LordaNex
     {
         public ZendatixDGV()
         {
-            // The designer code builds a second grid and adds it to this control's Controls,
-            // rather than configuring this grid itself.
+            // The designer code styles this grid itself: read-only rows in alternating colour.
             InitializeComponent();
         }
     }

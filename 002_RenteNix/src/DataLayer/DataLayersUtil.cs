@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace RenteNix.DataLayer
+{
+    /// <summary>
+    /// Kopieert per FormulierVelden regel tussen het genoemde control en de property pub + veld van de datalayer.
+    /// </summary>
+    public static class DataLayersUtil
+    {
+        private static bool Kopieer(Form Formulier, DataTable dtFormulierVelden, object DataLayer, bool NaarFormulier)
+        {
+            if (dtFormulierVelden == null) { return false; }
+            foreach (DataRow dr in dtFormulierVelden.Rows)
+            {
+                Control[] Gevonden = Formulier.Controls.Find(dr["FormVeldNaam"].ToString(), true);
+                PropertyInfo pi = DataLayer.GetType().GetProperty("pub" + dr["FormVeldVeld"].ToString());
+                if (Gevonden.Length == 0 || pi == null) { continue; }
+                Control c = Gevonden[0];
+                Type Soort = pi.PropertyType;
+                if (NaarFormulier)
+                {
+                    object Waarde = pi.GetValue(DataLayer);
+                    if (c is CheckBox cb) { cb.Checked = Convert.ToBoolean(Waarde); }
+                    else if (Waarde is DateTime d) { c.Text = d == DateTime.MinValue ? "" : d.ToString(); }
+                    else if (Waarde is int i && i == -1) { c.Text = ""; }
+                    else { c.Text = Convert.ToString(Waarde); }
+                }
+                else
+                {
+                    object Waarde;
+                    try
+                    {
+                        if (c is CheckBox cb) { Waarde = Soort == typeof(int) ? (object)(cb.Checked ? 1 : 0) : cb.Checked; }
+                        else if (Soort == typeof(int)) { Waarde = c.Text == "" ? -1 : Convert.ToInt32(c.Text); }
+                        else if (Soort == typeof(bool)) { Waarde = c.Text == "1" || c.Text.ToLower() == "true"; }
+                        else if (Soort == typeof(DateTime)) { Waarde = c.Text == "" ? DateTime.MinValue : Convert.ToDateTime(c.Text); }
+                        else if (Soort == typeof(double)) { Waarde = c.Text == "" ? 0 : Convert.ToDouble(c.Text); }
+                        else { Waarde = c.Text; }
+                    }
+                    catch (FormatException)
+                    {
+                        ZendatixMessageBoxNew.Show("Onjuiste waarde in veld " + dr["FormVeldVeld"].ToString() + ": " + c.Text);
+                        return false;
+                    }
+                    pi.SetValue(DataLayer, Waarde);
+                }
+            }
+            return true;
+        }
+
+        public static bool WritePropertiesToForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)
+        {
+            return Kopieer(Formulier, dtFormulierVelden, DataLayer, true);
+        }
+
+        public static bool LoadPropertiesFromForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)
+        {
+            return Kopieer(Formulier, dtFormulierVelden, DataLayer, false);
+        }
+    }
+}

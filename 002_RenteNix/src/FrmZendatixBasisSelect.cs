@@ -1,0 +1,87 @@
+using System;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace RenteNix
+{
+    /// <summary>
+    /// Basis lijstformulier: Shown vult de grid met VulDGVAsync, Ververs ververst, Nieuw roept Nieuw aan.
+    /// </summary>
+    public partial class FrmZendatixBasisSelect : ZendatixForm
+    {
+        public int pubFirstDisplayScrollingRowIndex = -1;
+        protected int RegelNummerGemarkeerd = -1;
+
+        public FrmZendatixBasisSelect()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void Nieuw()
+        {
+        }
+
+        protected virtual async void Ververs()
+        {
+            await VerversAsync();
+        }
+
+        protected virtual async Task VerversAsync()
+        {
+            await VulDGVAsync();
+            await VulKleurtjes();
+        }
+
+        protected virtual async Task VulDGVAsync()
+        {
+            await Task.Yield();
+        }
+
+        protected virtual async Task<bool> VulKleurtjes()
+        {
+            return await Formulieren.VulKleurtjesAlgemeen(dgvSelect);
+        }
+
+        protected virtual void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        protected virtual void dgvSelect_CellLeave(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private async void FrmZendatixBasisSelect_Shown(object sender, EventArgs e)
+        {
+            await VulDGVAsync();
+            await VulKleurtjes();
+        }
+
+        private void dgvSelect_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            tbZendatixAantal.Text = dgvSelect.Rows.Count.ToString();
+        }
+
+        private void knZendatixSluiten_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void knZendatixVervers_Click(object sender, EventArgs e)
+        {
+            Ververs();
+        }
+
+        private void knZendatixNieuw_Click(object sender, EventArgs e)
+        {
+            Nieuw();
+        }
+
+        private void knZendatixToon_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewColumn Kolom in dgvSelect.Columns)
+            {
+                Kolom.Visible = true;
+            }
+        }
+    }
+}
