@@ -37,3 +37,38 @@ CREATE TABLE IF NOT EXISTS ALNOTEC01ZendatixLogDatatable (
   LogDatatableInhoud text,
   LogDatatableSQL text
 );
+
+CREATE TABLE IF NOT EXISTS ALNOTECccZendatixCSVImportMappings (
+  ImportMappingID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ImportMappingName varchar(50) NOT NULL,
+  ImportMappingDescription varchar(255) NOT NULL DEFAULT '',
+  ImportMappingTable varchar(100) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS ALNOTECccZendatixCSVImportMappingFields (
+  ImportMappingFieldID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ImportMappingID int NOT NULL,
+  ImportMappingFieldCSV varchar(100) NOT NULL,
+  ImportMappingFieldTable varchar(100) NOT NULL,
+  ImportMappingFieldConversion int NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS ALNOTECccZendatixCSVImportActions (
+  ImportActionID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ImportActionTable varchar(100) NOT NULL,
+  ImportActionMappingID int NOT NULL,
+  ImportActionNumberRecords int NOT NULL DEFAULT 0,
+  ImportActionNumberErrors int NOT NULL DEFAULT 0,
+  ImportActionDate datetime,
+  ImportActionUser varchar(50) NOT NULL DEFAULT '',
+  ImportActionComputer varchar(50) NOT NULL DEFAULT '',
+  ImportActionVestiging int NOT NULL,
+  ImportActionFile varchar(255) NOT NULL DEFAULT ''
+);
+
+-- Importtabel van het voorbeeld: een mapping met tabel CSVImport leest in ALNOTEC01CSVImport.
+CREATE TABLE IF NOT EXISTS ALNOTEC01CSVImport (
+  Naam varchar(20),
+  Datum date,
+  Bedrag decimal(10,2)
+);

@@ -77,21 +77,30 @@ namespace Tests
         }
 
         /// <summary>
-        /// Sluit modale vensters zodra ze open staan; Bekijk krijgt elk venster voor het sluiten.
+        /// Geeft elk modaal venster eenmaal aan Beantwoord zodra het open staat; Beantwoord sluit het.
         /// </summary>
-        public static System.Windows.Forms.Timer SluitDialogen(Action<Form> Bekijk)
+        public static System.Windows.Forms.Timer BeantwoordDialogen(Action<Form> Beantwoord)
         {
+            HashSet<Form> Gezien = new HashSet<Form>();
             System.Windows.Forms.Timer tm = new System.Windows.Forms.Timer { Interval = 50 };
             tm.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && Gezien.Add(f)).ToList())
                 {
-                    Bekijk(f);
-                    f.Close();
+                    Beantwoord(f);
                 }
             };
             tm.Start();
             return tm;
+        }
+
+        /// <summary>
+        /// Kiest in Mono's bestandsdialoog het bestand (null: annuleren) en sluit hem.
+        /// </summary>
+        public static void KiesBestand(Form Dialoog, string Bestand)
+        {
+            if (Bestand != null) { ((FileDialog)Veld<CommonDialog>(Dialoog, "owner")).FileName = Bestand; }
+            Dialoog.Close();
         }
 
         public static int Aantal(string Sql)

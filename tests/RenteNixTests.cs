@@ -105,7 +105,7 @@ namespace Tests
                 Hulp.Wacht(() => dgv.Rows.Count == 15);
                 Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("B", r.Cells["LogDatatableBron"].Value));
                 Form Voorbeeld = null;
-                System.Windows.Forms.Timer tm = Hulp.SluitDialogen(f => Voorbeeld = f);
+                System.Windows.Forms.Timer tm = Hulp.BeantwoordDialogen(f => { Voorbeeld = f; f.Close(); });
                 Hulp.Roep(dgv, "OnCellClick", new DataGridViewCellEventArgs(dgv.Columns["knBekijk"].Index, 0));
                 tm.Stop();
                 Assert.IsType<ZendatixMarkDown.FrmMarkDownPreview>(Voorbeeld);
@@ -211,7 +211,7 @@ namespace Tests
                 TextBox tbLengte = Hulp.Veld<TextBox>(frm, "tbTabelVeldLengte");
                 TextBox tbVolgorde = Hulp.Veld<TextBox>(frm, "tbUIVolgorde");
                 int Dialogen = 0;
-                System.Windows.Forms.Timer tm = Hulp.SluitDialogen(f => Dialogen++);
+                System.Windows.Forms.Timer tm = Hulp.BeantwoordDialogen(f => { Dialogen++; f.Close(); });
                 tbVeldNaam.Text = "";
                 tbVolgorde.Text = "1";
                 Hulp.Klik(frm, "knBewaar");

@@ -125,7 +125,7 @@ namespace RenteNix
         }
 
         /// <summary>
-        /// Zet een MultiColumnComboBox met de gegeven naam op de plaats van de textbox.
+        /// Zet een MultiColumnComboBox met de gegeven naam op de plaats van de textbox; een eerdere met die naam wordt vervangen.
         /// </summary>
         public static void MaakMcb(Form Formulier, TextBox tb, DataTable dt, string Naam, string[,] Kolommen, string ValueMember, string DisplayMember, ToolTip tt, bool _Begrensd = true)
         {
@@ -134,6 +134,7 @@ namespace RenteNix
             mcb.Location = tb.Location;
             mcb.Width = tb.Width;
             mcb.DropDownStyle = _Begrensd ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            Formulier.Controls.RemoveByKey(Naam);
             Formulier.Controls.Add(mcb);
             mcb.BringToFront();
             mcb.ValueMember = ValueMember;

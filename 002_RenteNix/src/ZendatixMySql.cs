@@ -10,9 +10,27 @@ namespace RenteNix
     /// </summary>
     public static class ZendatixMySql
     {
-        private static string Verbinding(string ConnectString)
+        private static async Task<T> Voer<T>(string SQL, string ConnectString, MySqlParameter[] Parameters, Func<MySqlCommand, Task<T>> Actie)
         {
-            return ConnectString == "" ? Program.ConnectString : ConnectString;
+            using (MySqlConnection conn = new MySqlConnection(ConnectString == "" ? Program.ConnectString : ConnectString))
+            {
+                await conn.OpenAsync().ConfigureAwait(false);
+                using (MySqlCommand cmd = new MySqlCommand(SQL, conn))
+                {
+                    cmd.Parameters.AddRange(Parameters);
+                    return await Actie(cmd).ConfigureAwait(false);
+                }
+            }
+        }
+
+        private static async Task<DataTable> Lees(MySqlCommand cmd)
+        {
+            DataTable dt = new DataTable();
+            using (MySqlDataReader reader = await cmd.ExecuteReaderAsync().ConfigureAwait(false))
+            {
+                dt.Load(reader);
+            }
+            return dt;
         }
 
         public static DataTable dtAlgemeen(string SQL, string ConnectString = "", string Terug = "", bool Melding = false)
@@ -20,31 +38,30 @@ namespace RenteNix
             return dtAlgemeenAsync(SQL, ConnectString, Terug, Melding).GetAwaiter().GetResult();
         }
 
-        public static async Task<DataTable> dtAlgemeenAsync(string SQL, string ConnectString = "", string Terug = "", bool Melding = false)
+        public static Task<DataTable> dtAlgemeenAsync(string SQL, string ConnectString = "", string Terug = "", bool Melding = false)
         {
-            DataTable dt = new DataTable();
-            using (MySqlConnection conn = new MySqlConnection(Verbinding(ConnectString)))
-            {
-                await conn.OpenAsync().ConfigureAwait(false);
-                using (MySqlCommand cmd = new MySqlCommand(SQL, conn))
-                using (MySqlDataReader reader = await cmd.ExecuteReaderAsync().ConfigureAwait(false))
-                {
-                    dt.Load(reader);
-                }
-            }
-            return dt;
+            return Voer(SQL, ConnectString, new MySqlParameter[0], Lees);
         }
 
-        public static async Task<int> RunSQLAsync(string SQL, string ConnectString = "", bool Melding = true, bool Log = true, string AanroependeFunctie = "")
+        public static Task<int> RunSQLAsync(string SQL, string ConnectString = "", bool Melding = true, bool Log = true, string AanroependeFunctie = "")
         {
-            using (MySqlConnection conn = new MySqlConnection(Verbinding(ConnectString)))
-            {
-                await conn.OpenAsync().ConfigureAwait(false);
-                using (MySqlCommand cmd = new MySqlCommand(SQL, conn))
-                {
-                    return await cmd.ExecuteNonQueryAsync().ConfigureAwait(false);
-                }
-            }
+            return Voer(SQL, ConnectString, new MySqlParameter[0], cmd => cmd.ExecuteNonQueryAsync());
+        }
+
+        /// <summary>
+        /// Leest met de waarden als parameters (@naam in de SQL).
+        /// </summary>
+        public static Task<DataTable> dtParametersAsync(string SQL, params MySqlParameter[] Parameters)
+        {
+            return Voer(SQL, "", Parameters, Lees);
+        }
+
+        /// <summary>
+        /// Voert uit met de waarden als parameters en geeft het laatst toegevoegde ID.
+        /// </summary>
+        public static Task<long> RunSQLParametersAsync(string SQL, params MySqlParameter[] Parameters)
+        {
+            return Voer(SQL, "", Parameters, async cmd => { await cmd.ExecuteNonQueryAsync().ConfigureAwait(false); return cmd.LastInsertedId; });
         }
 
         /// <summary>

@@ -41,10 +41,14 @@ namespace Voorbeeld
                     return new FrmZendatixInlezenCSV();
                 case "TabelVeldenDefinitie":
                     return new ZendatixTabelVeldenDefinitie { pubTabelNaam = "ALNOTECccVoorbeeld", pubTabelVeldPrefix = "Vb", pubAddLogVelden = true, pubAddCodeVeld = true };
+                case "ImportCSV2020":
+                    frmZendatixImportCSV2020.pubAllUsersNewMapping = true;
+                    frmZendatixImportCSV2020.pubAllUsersEditMapping = true;
+                    return new frmZendatixImportCSV2020();
                 case "LordaNex":
                     return LordaNexFormulier();
                 default:
-                    Console.WriteLine("Gebruik: Voorbeeld.exe Info|Kalender|LogDatatable|InlezenCSV|TabelVeldenDefinitie|LordaNex");
+                    Console.WriteLine("Gebruik: Voorbeeld.exe Info|Kalender|LogDatatable|InlezenCSV|ImportCSV2020|TabelVeldenDefinitie|LordaNex");
                     return new FrmZendatixInfo { pubApplicationName = "Voorbeeld" };
             }
         }
