@@ -16,7 +16,32 @@ namespace Tests
     static class Hulp
     {
         public static List<string> Meldingen = new List<string>();
+        public static List<Exception> Fouten = new List<Exception>();
         public static Func<string, DialogResult> Antwoord = t => DialogResult.Yes;
+
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Werk = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        static Hulp()
+        {
+            Thread UI = new Thread(() => { foreach (Action Taak in Werk.GetConsumingEnumerable()) { Taak(); } }) { IsBackground = true };
+            UI.SetApartmentState(ApartmentState.STA);
+            UI.Start();
+        }
+
+        /// <summary>
+        /// Voert de test uit op een en dezelfde UI thread: Mono's WinForms bezorgt berichten aan de thread
+        /// die de vensters maakte, en xunit wisselt per test van thread.
+        /// </summary>
+        public static void OpUI(Action Test)
+        {
+            Exception Fout = null;
+            using (ManualResetEventSlim Klaar = new ManualResetEventSlim())
+            {
+                Werk.Add(() => { try { Test(); } catch (Exception e) { Fout = e; } finally { Klaar.Set(); } });
+                Klaar.Wait();
+            }
+            if (Fout != null) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Fout).Throw(); }
+        }
 
         public static void Host()
         {
@@ -28,8 +53,16 @@ namespace Tests
             RenteNix.Program.pubNaamFormulierVeldenTabel = "ALNOTECccFormulierVelden";
             RenteNix.Program.pubNaamTabelVeldenTabel = "ALNOTECccTabelVelden";
             Meldingen.Clear();
+            Application.ThreadException -= Fout;
+            Application.ThreadException += Fout;
             Antwoord = t => DialogResult.Yes;
             ZendatixMessageBoxNew.pubAntwoord = t => { Meldingen.Add(t); return Antwoord(t); };
+        }
+
+        private static void Fout(object sender, ThreadExceptionEventArgs e)
+        {
+            Fouten.Add(e.Exception);
+            Console.WriteLine(e.Exception);
         }
 
         public static T Veld<T>(object o, string Naam)
@@ -77,21 +110,30 @@ namespace Tests
         }
 
         /// <summary>
-        /// Geeft elk modaal venster eenmaal aan Beantwoord zodra het open staat; Beantwoord sluit het.
+        /// Geeft elk modaal venster aan Beantwoord zodra het open staat, tot Beantwoord true geeft (afgehandeld).
+        /// Het kijken gaat met BeginInvoke als bericht naar de UI thread; Beantwoord wacht zelf niet, want
+        /// binnen zo'n bericht verwerkt DoEvents onder Mono geen berichten.
         /// </summary>
-        public static System.Windows.Forms.Timer BeantwoordDialogen(Action<Form> Beantwoord)
+        public static IDisposable BeantwoordDialogen(Func<Form, bool> Beantwoord)
         {
-            HashSet<Form> Gezien = new HashSet<Form>();
-            System.Windows.Forms.Timer tm = new System.Windows.Forms.Timer { Interval = 50 };
-            tm.Tick += (s, e) =>
+            HashSet<Form> Afgehandeld = new HashSet<Form>();
+            Control Doel = new Control();
+            Doel.CreateControl();
+            Action Kijk = () =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && Gezien.Add(f)).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !Afgehandeld.Contains(f)).ToList())
                 {
-                    Beantwoord(f);
+                    if (Beantwoord(f)) { Afgehandeld.Add(f); }
                 }
             };
-            tm.Start();
-            return tm;
+            System.Threading.Timer tm = new System.Threading.Timer(_ => { if (Doel.IsHandleCreated) { Doel.BeginInvoke(Kijk); } }, null, 50, 50);
+            Doel.Disposed += (s, e) => tm.Dispose();
+            return Doel;
+        }
+
+        public static IDisposable BeantwoordDialogen(Action<Form> Beantwoord)
+        {
+            return BeantwoordDialogen(f => { Beantwoord(f); return true; });
         }
 
         /// <summary>

@@ -75,8 +75,16 @@ namespace RenteNix
         public bool ZendatixVeld { get; set; }
     }
 
+    /// <summary>
+    /// Toont alleen de kolommen die het formulier toevoegt (AutoGenerateColumns staat uit).
+    /// </summary>
     public class ZendatixDataGridView : DataGridView
     {
+        public ZendatixDataGridView()
+        {
+            AutoGenerateColumns = false;
+        }
+
         public bool ZendatixVeld { get; set; }
         public string ContextHelpID { get; set; }
         /// <summary>

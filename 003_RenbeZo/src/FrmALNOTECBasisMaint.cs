@@ -10,7 +10,7 @@ namespace RenbeZo
         /// -1 means no integer key has been set; derived forms are expected to fill this before
         /// showing the form.
         /// </summary>
-        public int pubKeyVeldInt = -1;          // de waarde van het in te vullen keyveld, in ubtIntIOn kolom 0 staat
+        public int pubKeyValueInt = -1;          // de waarde van het in te vullen keyveld, in ubtIntIOn kolom 0 staat
         public string pubKeyVeldString = "";    // de waarde van het in te vullen keyveld, in ubtStringIO kolom 0 staat
 
         /// <summary>

@@ -81,12 +81,30 @@ namespace RenbeZo
         }
 
         /// <summary>
-        /// Protected so derived forms can reuse or replace this handler; the base only shows a
-        /// message.
+        /// Virtual so derived forms replace this handler; the base only shows a message.
         /// </summary>
-        protected void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        protected virtual void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             RenteNix.ZendatixMessageBoxNew.Show("Voorbeeldbureau 2017");
+        }
+
+        protected int RegelNummerGemarkeerd = -1;
+
+        /// <summary>
+        /// Markeert de aangeklikte regel (zoals FrmZendatixLogDatatable) en geeft de naam van de
+        /// aangeklikte kolom; "" voor een kop.
+        /// </summary>
+        protected string MarkeerRegel(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) { return ""; }
+            pubFirstDisplayScrollingRowIndex = dgvSelect.FirstDisplayedScrollingRowIndex;
+            if (RegelNummerGemarkeerd > -1 && RegelNummerGemarkeerd < dgvSelect.Rows.Count)
+            {
+                RenteNix.Formulieren.DGVMarkeerRegel(dgvSelect, RegelNummerGemarkeerd, false);
+            }
+            RegelNummerGemarkeerd = e.RowIndex;
+            RenteNix.Formulieren.DGVMarkeerRegel(dgvSelect, RegelNummerGemarkeerd, true);
+            return dgvSelect.Columns[e.ColumnIndex].Name;
         }
 
         /// <summary>

@@ -64,9 +64,9 @@ namespace RenbeZo
             Formulieren.AddTekstKolom(dgvSelect, "FenLaboratoriumLogGebruiker", "LogGebruiker", "FenLaboratoriumLogGebruiker", Program.ZendatixBreedte, 0, "", "L", false, true, false, false, "");
             Formulieren.AddTekstKolom(dgvSelect, "FenLaboratoriumLogProgramVersion", "LogProgramVersion", "FenLaboratoriumLogProgramVersion", Program.ZendatixBreedte, 0, "", "L", false, true, false, false, "");
 
-            // The saved scroll position is restored only when it is not negative and not past the
+            // The saved scroll position is restored only when it is not negative and below the
             // row count; an index beyond the rows cannot be shown.
-            if ((pubFirstDisplayScrollingRowIndex > -1) && (pubFirstDisplayScrollingRowIndex <= dgvSelect.Rows.Count))
+            if ((pubFirstDisplayScrollingRowIndex > -1) && (pubFirstDisplayScrollingRowIndex < dgvSelect.Rows.Count))
             {
                 dgvSelect.FirstDisplayedScrollingRowIndex = pubFirstDisplayScrollingRowIndex;
             }
@@ -96,6 +96,22 @@ namespace RenbeZo
             }
 
             frmMaint.Show();
+        }
+
+        /// <summary>
+        /// Bewerk opent het onderhoudsformulier met het ID van de aangeklikte regel.
+        /// </summary>
+        protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knBewerk")
+            {
+                FrmALNOTECFenLaboratoriumMaint frmMaint = new FrmALNOTECFenLaboratoriumMaint { pubKeyValueInt = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["FenLaboratoriumID"].Value) };
+                if (MdiParent != null)
+                {
+                    frmMaint.MdiParent = MdiParent;
+                }
+                frmMaint.Show();
+            }
         }
 
         #endregion Protected Methods

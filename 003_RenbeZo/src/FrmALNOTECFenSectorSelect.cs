@@ -35,6 +35,22 @@ namespace RenbeZo
             FF.Show();
         }
 
+        /// <summary>
+        /// Bewerk opent het onderhoudsformulier met het ID van de aangeklikte regel.
+        /// </summary>
+        protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knBewerk")
+            {
+                FrmALNOTECFenSectorMaint frmMaint = new FrmALNOTECFenSectorMaint { pubKeyValueInt = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["FenSectorID"].Value) };
+                if (MdiParent != null)
+                {
+                    frmMaint.MdiParent = MdiParent;
+                }
+                frmMaint.Show();
+            }
+        }
+
         protected override async Task VulDGVAsync()
         {
             dgvSelect.Columns.Clear();

@@ -42,6 +42,22 @@ namespace RenbeZo
             frmMaint.BringToFront();
         }
 
+        /// <summary>
+        /// Bewerk opent het onderhoudsformulier met het ID van de aangeklikte regel.
+        /// </summary>
+        protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knBewerk")
+            {
+                FrmALNOTECFenSoortLidMaint frmMaint = new FrmALNOTECFenSoortLidMaint { pubKeyValueInt = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["SoortLidID"].Value) };
+                if (MdiParent != null)
+                {
+                    frmMaint.MdiParent = MdiParent;
+                }
+                frmMaint.Show();
+            }
+        }
+
         protected override async Task VulDGVAsync()
         {
             dgvSelect.Columns.Clear();
@@ -87,9 +103,9 @@ namespace RenbeZo
             Formulieren.AddTekstKolom(dgvSelect, "SoortLidLogGebruiker", "LogGebruiker", "SoortLidLogGebruiker", Program.ZendatixBreedte, 0, "", "L", false, true, false, false, "");
             Formulieren.AddTekstKolom(dgvSelect, "SoortLidLogProgramVersion", "LogProgramVersion", "SoortLidLogProgramVersion", Program.ZendatixBreedte, 0, "", "L", false, true, false, false, "");
 
-            // The saved scroll position is restored only when it is not negative and not past the
+            // The saved scroll position is restored only when it is not negative and below the
             // row count; an index beyond the rows cannot be shown.
-            if ((pubFirstDisplayScrollingRowIndex > -1) && (pubFirstDisplayScrollingRowIndex <= dgvSelect.Rows.Count))
+            if ((pubFirstDisplayScrollingRowIndex > -1) && (pubFirstDisplayScrollingRowIndex < dgvSelect.Rows.Count))
             {
                 dgvSelect.FirstDisplayedScrollingRowIndex = pubFirstDisplayScrollingRowIndex;
             }

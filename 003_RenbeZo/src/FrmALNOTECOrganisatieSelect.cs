@@ -43,6 +43,18 @@ namespace RenbeZo
         }
 
         /// <summary>
+        /// Bewerk opent de organisatie van de regel, net als Nieuw op een tabblad.
+        /// </summary>
+        protected override async void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knBewerk")
+            {
+                pubVerversDGVonActivated = true;
+                await Formulieren.FormulierOpTabblad(new FrmALNOTECOrganisatieMaint { pubKeyValueInt = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["OrgID"].Value) }, "Organisaties");
+            }
+        }
+
+        /// <summary>
         /// Rebuilds grid columns and data on each call, then clears the refresh flags so activation
         /// does not reload again until one is set.
         /// </summary>

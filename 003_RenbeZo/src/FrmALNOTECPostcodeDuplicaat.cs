@@ -33,6 +33,27 @@ namespace RenbeZo
 
 
         /// <summary>
+        /// Nieuw sluit de lijst: de nieuwe organisatie wordt ingevoerd.
+        /// </summary>
+        protected override async Task Nieuw()
+        {
+            await Task.Delay(1);
+            Close();
+        }
+
+        /// <summary>
+        /// Select kiest de organisatie van de regel om die te bewerken.
+        /// </summary>
+        protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knSelect")
+            {
+                pubOrgID = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["OrgID"].Value);
+                Close();
+            }
+        }
+
+        /// <summary>
         /// Fills from pubdtOrganisaties supplied by the caller instead of querying; it must be set
         /// before the grid is filled.
         /// </summary>

@@ -25,6 +25,36 @@ namespace RenbeZo
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Nieuw subgroeptype invoeren, Maintform wordt getoond.
+        /// </summary>
+        protected override async Task Nieuw()
+        {
+            await Task.Delay(1);
+            FrmALNOTECSubGroepTypeMaint frmMaint = new FrmALNOTECSubGroepTypeMaint();
+            if (MdiParent != null)
+            {
+                frmMaint.MdiParent = MdiParent;
+            }
+            frmMaint.Show();
+        }
+
+        /// <summary>
+        /// Bewerk opent het onderhoudsformulier met het ID van de aangeklikte regel.
+        /// </summary>
+        protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (MarkeerRegel(e) == "knBewerk")
+            {
+                FrmALNOTECSubGroepTypeMaint frmMaint = new FrmALNOTECSubGroepTypeMaint { pubKeyValueInt = Convert.ToInt32(dgvSelect.Rows[e.RowIndex].Cells["SubgroepTypeID"].Value) };
+                if (MdiParent != null)
+                {
+                    frmMaint.MdiParent = MdiParent;
+                }
+                frmMaint.Show();
+            }
+        }
+
         protected override async Task VulDGVAsync()
         {
             this.dgvSelect.Columns.Clear();
@@ -68,15 +98,15 @@ namespace RenbeZo
             Formulieren.AddTekstKolom(this.dgvSelect, "SubgroepTypeLogProgramVersion", "LogProgramVersion", "SubgroepTypeLogProgramVersion", RenteNix.Program.ZendatixBreedte, 0, "", "L", false, true, false, false, "");
 
 
-            // The saved scroll position is restored only when it is not negative and not past the
+            // The saved scroll position is restored only when it is not negative and below the
             // row count.
-            if (this.pubFirstDisplayScrollingRowIndex > -1 && this.pubFirstDisplayScrollingRowIndex <= this.dgvSelect.Rows.Count)
+            if (this.pubFirstDisplayScrollingRowIndex > -1 && this.pubFirstDisplayScrollingRowIndex < this.dgvSelect.Rows.Count)
             {
                 this.dgvSelect.FirstDisplayedScrollingRowIndex = this.pubFirstDisplayScrollingRowIndex;
             }
-            // The base fill runs after the columns exist; the three flags are cleared afterwards
+            // The rows are coloured after the columns exist; the three flags are cleared afterwards
             // so activation does not reload the grid again.
-            await base.VulDGVAsync();
+            await Formulieren.VulKleurtjesAlgemeen(dgvSelect);
             this.pubVulDGVonActivated = false;
             this.pubVerversDGVonActivated = false;
             this.pubRefreshDGVDataTable = false;

@@ -25,6 +25,7 @@ namespace RenbeZo
         public static Image pubProgrammaLogo = null;
         public static Icon pubProgrammaIcon = null;
         public static string ConnectString = "";
+        public static int ZendatixBreedte { get { return RenteNix.Program.ZendatixBreedte; } }
 
         /// <summary>
         /// The main entry point for the application.

@@ -66,6 +66,11 @@ namespace RenbeZo.ALNOTECUtils
         {
             ToolStripMenuItem tsmStam = new ToolStripMenuItem("Stam");
             msMain.Items.Add(tsmStam);
+            tsmStam.DropDownItems.Add("Sectoren", null, async (s, e) => await Formulieren.FormulierOpTabblad(new FrmALNOTECFenSectorSelect(), "Sectoren"));
+            tsmStam.DropDownItems.Add("Laboratoria", null, async (s, e) => await Formulieren.FormulierOpTabblad(new FrmALNOTECFenLaboratoriumSelect(), "Laboratoria"));
+            tsmStam.DropDownItems.Add("Soorten lid", null, async (s, e) => await Formulieren.FormulierOpTabblad(new FrmALNOTECFenSoortLidSelect(), "Soorten lid"));
+            tsmStam.DropDownItems.Add("Subgroeptypes", null, async (s, e) => await Formulieren.FormulierOpTabblad(new FrmALNOTECSubGroepTypeSelect { pubEntiteit = "Organisatie" }, "Subgroeptypes"));
+            tsmStam.DropDownItems.Add("Organisaties", null, async (s, e) => await Formulieren.FormulierOpTabblad(new FrmALNOTECOrganisatieSelect(), "Organisaties"));
         }
 
         private static void MaakMenuHelp(MenuStrip msMain)
@@ -80,7 +85,8 @@ namespace RenbeZo.ALNOTECUtils
 
         private static void TsmHelpVerversStamTabellen_Click(object sender, EventArgs e)
         {
-            ZendatixMessageBoxNew.Show("Functie Ververs stamtabellen nog te schrijven, waarschuw Velmar Advies", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
+            RenbeZo.DataLayer.clVerversStamtabellen.VerversStamtabellen();
+            ZendatixMessageBoxNew.Show("De stamtabellen worden bij het volgende gebruik opnieuw geladen", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
         }
 
         private static void MaakMenuBestand(MenuStrip msMain)

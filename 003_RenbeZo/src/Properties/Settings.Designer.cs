@@ -12,5 +12,21 @@ namespace RenbeZo.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=localhost;Database=alnotec;User ID=alnotec;Password=alnotec")]
+        public string ConnectString {
+            get {
+                return ((string)(this["ConnectString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8085/")]
+        public string PostcodeServiceAdres {
+            get {
+                return ((string)(this["PostcodeServiceAdres"]));
+            }
+        }
     }
 }

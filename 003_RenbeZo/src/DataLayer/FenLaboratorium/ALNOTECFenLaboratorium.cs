@@ -142,7 +142,7 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
     }
     private async Task<bool> SaveDataGenerated() {
       _ = ZendatixMySql.MaakMySqlDatumTijd(DateTime.Now, true);
-      string sqlInsert = "Insert into " + Program.ApplicatiePrefix + "" +
+      string sqlInsert = "Insert into " + "MA" + "" +
         Program.VestigingString + "ALNOTECFenLaboratorium" +
         "(FenLaboratoriumActief, FenLaboratoriumCode, FenLaboratoriumLastChangeDate, FenLaboratoriumLogAantekening" +
         ", FenLaboratoriumLogComputer, FenLaboratoriumLogDatum, FenLaboratoriumLogGebruiker, FenLaboratoriumLogProgramVersion" +
@@ -160,7 +160,7 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
       "\", FenLaboratoriumNaam =  \"" + SqlTekst(pubFenLaboratoriumNaam) +
       "\"";
       if (pubFenLaboratoriumID > -1) {
-        sqlInsert = "Update ALNOTECFenLaboratorium set FenLaboratoriumActief =  " + pubFenLaboratoriumActief.ToString() +
+        sqlInsert = "Update MA" + Program.VestigingString + "ALNOTECFenLaboratorium set FenLaboratoriumActief =  " + pubFenLaboratoriumActief.ToString() +
         ", FenLaboratoriumCode =  \"" + SqlTekst(pubFenLaboratoriumCode) + "\", FenLaboratoriumLastChangeDate =  " +
         ZendatixMySql.MaakMySqlDatumTijd(pubFenLaboratoriumLastChangeDate, true) + ", FenLaboratoriumLogAantekening =  \"" +
         SqlTekst(pubFenLaboratoriumLogAantekening) + "\", FenLaboratoriumLogComputer =  \"" + SqlTekst(pubFenLaboratoriumLogComputer) +

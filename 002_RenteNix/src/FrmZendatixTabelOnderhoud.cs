@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using MySqlConnector;
+
+namespace RenteNix
+{
+    /// <summary>
+    /// Onderhoud van de regels van een tabel in de grid: Nieuw voegt een regel toe, Bewaar schrijft de wijzigingen
+    /// (met parameters) terug. De tabel heeft een primaire sleutel.
+    /// </summary>
+    public class FrmZendatixTabelOnderhoud : FrmZendatixBasisSelect
+    {
+        protected ZendatixButton knBewaar = new ZendatixButton { Name = "knBewaar", Text = "Bewaar", Location = new System.Drawing.Point(300, 15), Size = new System.Drawing.Size(75, 23) };
+        protected string pubSelectSQL = "";
+        private MySqlDataAdapter Adapter;
+        private DataTable dtRegels = new DataTable();
+
+        public FrmZendatixTabelOnderhoud()
+        {
+            gbActief.Visible = false;
+            tbFormulierNaam.Visible = false;
+            dgvSelect.AutoGenerateColumns = true;
+            knBewaar.Click += async (s, e) => await Bewaar();
+            ttZendatix.SetToolTip(knBewaar, "Bewaar de wijzigingen");
+            Controls.Add(knBewaar);
+        }
+
+        protected override async Task VulDGVAsync()
+        {
+            Adapter = new MySqlDataAdapter(pubSelectSQL, Program.ConnectString);
+            new MySqlCommandBuilder(Adapter);
+            dtRegels = new DataTable();
+            await Task.Run(() => Adapter.Fill(dtRegels));
+            dgvSelect.pubSQLDGV = pubSelectSQL;
+            dgvSelect.DataSource = dtRegels;
+        }
+
+        protected override void Nieuw()
+        {
+            dtRegels.Rows.Add(dtRegels.NewRow());
+        }
+
+        protected virtual async Task Bewaar()
+        {
+            dgvSelect.EndEdit();
+            BindingContext[dtRegels].EndCurrentEdit();
+            Adapter.Update(dtRegels);
+            await VulDGVAsync();
+        }
+    }
+}

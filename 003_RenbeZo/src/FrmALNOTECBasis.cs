@@ -1,0 +1,9 @@
+namespace RenbeZo
+{
+    /// <summary>
+    /// Basis van de ALNOTEC formulieren.
+    /// </summary>
+    public class FrmALNOTECBasis : RenteNix.ZendatixForm
+    {
+    }
+}
