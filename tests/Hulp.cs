@@ -20,6 +20,28 @@ namespace Tests
         public static Func<string, DialogResult> Antwoord = t => DialogResult.Yes;
 
         private static readonly System.Collections.Concurrent.BlockingCollection<Action> Werk = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static readonly Voortzettingen UIContext = new Voortzettingen();
+
+        /// <summary>
+        /// Houdt de voortzettingen van de formulieren vast tot Wacht ze uitvoert. Onder Mono krijgt een dialoog
+        /// die opent in een voortzetting die de berichtenlus uitvoert geen berichten meer; zo opent hij als bij
+        /// een gewone klik.
+        /// </summary>
+        private class Voortzettingen : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>> Rij = new System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                Rij.Enqueue(Tuple.Create(d, state));
+            }
+
+            public void Verwerk()
+            {
+                SetSynchronizationContext(this);
+                while (Rij.TryDequeue(out Tuple<SendOrPostCallback, object> w)) { w.Item1(w.Item2); }
+            }
+        }
 
         static Hulp()
         {
@@ -37,7 +59,7 @@ namespace Tests
             Exception Fout = null;
             using (ManualResetEventSlim Klaar = new ManualResetEventSlim())
             {
-                Werk.Add(() => { try { Test(); } catch (Exception e) { Fout = e; } finally { Klaar.Set(); } });
+                Werk.Add(() => { try { SynchronizationContext.SetSynchronizationContext(UIContext); Test(); } catch (Exception e) { Fout = e; } finally { Klaar.Set(); } });
                 Klaar.Wait();
             }
             if (Fout != null) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Fout).Throw(); }
@@ -99,6 +121,7 @@ namespace Tests
             while (!Klaar())
             {
                 if (DateTime.Now > Tot) { throw new TimeoutException(); }
+                UIContext.Verwerk();
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
@@ -106,7 +129,7 @@ namespace Tests
 
         public static void Pomp(int Keer = 20)
         {
-            for (int i = 0; i < Keer; i++) { Application.DoEvents(); Thread.Sleep(5); }
+            for (int i = 0; i < Keer; i++) { UIContext.Verwerk(); Application.DoEvents(); Thread.Sleep(5); }
         }
 
         /// <summary>
@@ -121,6 +144,7 @@ namespace Tests
             Doel.CreateControl();
             Action Kijk = () =>
             {
+                UIContext.Verwerk();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !Afgehandeld.Contains(f)).ToList())
                 {
                     if (Beantwoord(f)) { Afgehandeld.Add(f); }
