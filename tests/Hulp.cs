@@ -19,7 +19,7 @@ namespace Tests
         public static List<Exception> Fouten = new List<Exception>();
         public static Func<string, DialogResult> Antwoord = t => DialogResult.Yes;
 
-        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Werk = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static System.Collections.Concurrent.BlockingCollection<Action> Werk;
         private static readonly Voortzettingen UIContext = new Voortzettingen();
 
         /// <summary>
@@ -45,14 +45,20 @@ namespace Tests
 
         static Hulp()
         {
-            Thread UI = new Thread(() => { foreach (Action Taak in Werk.GetConsumingEnumerable()) { Taak(); } }) { IsBackground = true };
+            StartUI();
+        }
+
+        private static void StartUI()
+        {
+            System.Collections.Concurrent.BlockingCollection<Action> Taken = Werk = new System.Collections.Concurrent.BlockingCollection<Action>();
+            Thread UI = new Thread(() => { foreach (Action Taak in Taken.GetConsumingEnumerable()) { Taak(); } }) { IsBackground = true };
             UI.SetApartmentState(ApartmentState.STA);
             UI.Start();
         }
 
         /// <summary>
         /// Voert de test uit op een en dezelfde UI thread: Mono's WinForms bezorgt berichten aan de thread
-        /// die de vensters maakte, en xunit wisselt per test van thread.
+        /// die de vensters maakte, en xunit wisselt per test van thread. Hoogstens 90 seconden.
         /// </summary>
         public static void OpUI(Action Test)
         {
@@ -60,7 +66,12 @@ namespace Tests
             using (ManualResetEventSlim Klaar = new ManualResetEventSlim())
             {
                 Werk.Add(() => { try { SynchronizationContext.SetSynchronizationContext(UIContext); Test(); } catch (Exception e) { Fout = e; } finally { Klaar.Set(); } });
-                Klaar.Wait();
+                if (!Klaar.Wait(TimeSpan.FromSeconds(90)))
+                {
+                    // Een vastgelopen test blokkeert zijn thread; de volgende tests krijgen een nieuwe.
+                    StartUI();
+                    throw new TimeoutException("De test liep vast");
+                }
             }
             if (Fout != null) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Fout).Throw(); }
         }

@@ -164,7 +164,12 @@ namespace RenteNix
             tp.Controls.Add(Formulier);
             tc.TabPages.Add(tp);
             tc.SelectedTab = tp;
-            Formulier.FormClosed += (s, e) => tc.TabPages.Remove(tp);
+            Formulier.FormClosed += (s, e) =>
+            {
+                // Eerst een ander tabblad kiezen: Mono verwijdert het gekozen tabblad niet goed.
+                tc.SelectedIndex = tc.TabPages.IndexOf(tp) > 0 ? 0 : tc.TabPages.Count - 1;
+                tc.TabPages.Remove(tp);
+            };
             Formulier.Show();
         }
     }

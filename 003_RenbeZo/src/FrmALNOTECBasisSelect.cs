@@ -78,6 +78,7 @@ namespace RenbeZo
         private async void FrmALNOTECBasisSelect_Shown(object sender, EventArgs e)
         {
             await VulDGVAsync();
+            tbMomentGeduld.Visible = false;
         }
 
         /// <summary>
