@@ -59,6 +59,18 @@ namespace Tests
                 {
                     Assert.True(RenteNix.Program.ZendatixMedewerker);
                     Assert.Equal(new[] { "Bestand", "Stam", "Beheer", "Rapporten", "Applicatie", "Help" }, frm.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                    IDisposable tm = Hulp.BeantwoordDialogen(f =>
+                    {
+                        f.Controls["tbGebruiker"].Text = "gebruiker";
+                        f.Controls["tbWachtwoord"].Text = "gebruiker";
+                        ((Button)f.Controls["knAanloggen"]).PerformClick();
+                        return true;
+                    });
+                    Item(frm, "Applicatie", "Gebruiker", "Wijzig gebruiker").PerformClick();
+                    Hulp.Wacht(() => Hulp.Meldingen.Count == 2);
+                    tm.Dispose();
+                    Assert.Equal("gebruiker", RenteNix.Program.Gebruiker);
+                    Assert.False(RenteNix.Program.ZendatixMedewerker);
                 }
             });
         }
