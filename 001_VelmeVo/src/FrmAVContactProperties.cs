@@ -11,7 +11,7 @@ namespace VelmeVo
     /// Base form for AccountView forms: logs in to fetch the administration list, then offers it as
     /// a drop-down or, without a list, a typed code. Rows marked for saving show yellow.
     /// </summary>
-    public class FrmAVContactProperties : FrmZendatixSelect
+    public class FrmAVContactProperties : FrmZendatixBasisSelect
     {
         /// <summary>
         /// Per form instance, so the save reminder appears only once.

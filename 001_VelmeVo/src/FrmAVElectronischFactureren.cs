@@ -39,6 +39,11 @@ namespace VelmeVo
 
         protected override void dgvSelect_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
+            // A new load clears the columns, which moves the current cell out of a column that is gone.
+            if (e.ColumnIndex >= dgvSelect.Columns.Count)
+            {
+                return;
+            }
             var kolomnaam = dgvSelect.Columns[e.ColumnIndex].Name;
             if (kolomnaam == "Mail_Bus")
             {

@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using VelmeVo;
+using Xunit;
+
+namespace Tests
+{
+    public class VelmeVoTests
+    {
+        /// <summary>
+        /// Opent het formulier met een eigen kopie van de AccountView administraties en logt aan met de knop AccountView.
+        /// </summary>
+        private static T OpenEnAanloggen<T>() where T : Form, new()
+        {
+            Hulp.Host();
+            string Map = Path.Combine(Path.GetTempPath(), "av" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Map);
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AccountView"))) { File.Copy(f, Path.Combine(Map, Path.GetFileName(f))); }
+            AccountView.pubDataMap = Map;
+            T frm = new T();
+            frm.Show();
+            Hulp.Pomp();
+            IDisposable tm = Hulp.BeantwoordDialogen(f =>
+            {
+                f.Controls["tbAVGebruiker"].Text = "boekhouder";
+                f.Controls["tbAVWachtwoord"].Text = "geheim";
+                f.DialogResult = DialogResult.OK;
+            });
+            Hulp.Klik(frm, "knZendatixNieuw");
+            tm.Dispose();
+            Assert.Equal("boekhouder", VelmeVo.Program.AVGebruiker);
+            return frm;
+        }
+
+        [Fact]
+        public void CrediteurAanpassingenBiedtDeAdministratiesAan()
+        {
+            Hulp.OpUI(() =>
+            {
+                using (FrmAVCrediteurAanpassingen frm = OpenEnAanloggen<FrmAVCrediteurAanpassingen>())
+                {
+                    ComboBox mcb = (ComboBox)frm.Controls["mcbAdministraties"];
+                    Assert.Equal(new object[] { "DEMO" }, ((DataTable)mcb.DataSource).Rows.Cast<DataRow>().Select(r => r["ADM_CODE"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void DebiteurenBewerkenEnBewarenInAccountView()
+        {
+            Hulp.OpUI(() =>
+            {
+                using (FrmAVElectronischFactureren frm = OpenEnAanloggen<FrmAVElectronischFactureren>())
+                {
+                    ((ComboBox)frm.Controls["mcbAdministraties"]).SelectedIndex = 0;
+                    Assert.True(Hulp.Veld<Button>(frm, "knDebiteurenLocal").Visible);
+                    DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvSelect");
+                    Hulp.Klik(frm, "knDebiteurenLocal");
+                    Hulp.Wacht(() => dgv.Rows.Count == 2);
+                    Assert.Equal("factuur@devries.example", dgv.Rows[1].Cells["EmailFactuur"].Value);
+                    Assert.Equal("", dgv.Rows[1].Cells["EmailAanmaning"].Value.ToString());
+
+                    dgv.Rows[0].Cells["Mail_Bus"].Value = "jansen@bakkerij.example";
+                    Hulp.Roep(dgv, "OnCellLeave", new DataGridViewCellEventArgs(dgv.Columns["Mail_Bus"].Index, 0));
+                    Assert.Equal("jansen@bakkerij.example", dgv.Rows[0].Cells["EmailAanmaning"].Value);
+                    Assert.True((bool)dgv.Rows[0].Cells["cbBewaren"].Value);
+                    Assert.False((bool)dgv.Rows[1].Cells["cbBewaren"].Value);
+
+                    Hulp.Veld<Button>(frm, "knAlles").PerformClick();
+                    Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["EL_SI"].Value && (bool)r.Cells["cbBewaren"].Value));
+                    Hulp.Klik(frm, "knBewaarLocal");
+
+                    DataTable dtVoor = (DataTable)dgv.DataSource;
+                    Hulp.Klik(frm, "knDebiteurenLocal");
+                    DataTable dt = (DataTable)dgv.DataSource;
+                    Hulp.Pomp();
+                    Assert.NotSame(dtVoor, dt);
+                    Assert.Equal("jansen@bakkerij.example", dt.Rows[0]["EmailFactuur"]);
+                    Assert.Equal("jansen@bakkerij.example", dt.Rows[0]["Mail_Bus"]);
+                    Assert.True((bool)dt.Rows[0]["INV_ANNEX"]);
+                    Assert.False((bool)dt.Rows[0]["Bewaren"]);
+
+                    Hulp.Veld<TextBox>(frm, "tbFormulierNaam").Visible = true;
+                    Hulp.Veld<TextBox>(frm, "tbFormulierNaam").Text = "ONBEKEND";
+                    Hulp.Klik(frm, "knDebiteurenLocal");
+                    Assert.Contains("Openen administratie niet gelukt\r\n", Hulp.Meldingen);
+                }
+            });
+        }
+    }
+}
