@@ -36,6 +36,11 @@ namespace Tests
                 Rij.Enqueue(Tuple.Create(d, state));
             }
 
+            public void Leeg()
+            {
+                while (Rij.TryDequeue(out _)) { }
+            }
+
             public void Verwerk()
             {
                 SetSynchronizationContext(this);
@@ -50,6 +55,8 @@ namespace Tests
 
         private static void StartUI()
         {
+            // De voortzettingen blijven bij Voortzettingen: WinForms zet geen eigen context meer.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             System.Collections.Concurrent.BlockingCollection<Action> Taken = Werk = new System.Collections.Concurrent.BlockingCollection<Action>();
             Thread UI = new Thread(() => { foreach (Action Taak in Taken.GetConsumingEnumerable()) { Taak(); } }) { IsBackground = true };
             UI.SetApartmentState(ApartmentState.STA);
@@ -65,7 +72,18 @@ namespace Tests
             Exception Fout = null;
             using (ManualResetEventSlim Klaar = new ManualResetEventSlim())
             {
-                Werk.Add(() => { try { SynchronizationContext.SetSynchronizationContext(UIContext); Test(); } catch (Exception e) { Fout = e; } finally { Klaar.Set(); } });
+                Werk.Add(() =>
+                {
+                    try { SynchronizationContext.SetSynchronizationContext(UIContext); Test(); }
+                    catch (Exception e) { Fout = e; }
+                    finally
+                    {
+                        // Niets van deze test loopt door in de volgende.
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Dispose(); }
+                        UIContext.Leeg();
+                        Klaar.Set();
+                    }
+                });
                 if (!Klaar.Wait(TimeSpan.FromSeconds(90)))
                 {
                     // Een vastgelopen test blokkeert zijn thread; de volgende tests krijgen een nieuwe.

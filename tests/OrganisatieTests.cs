@@ -87,6 +87,11 @@ namespace Tests
                 bool BleefOpen = false, Gezocht = false;
                 IDisposable tm = Hulp.BeantwoordDialogen(f =>
                 {
+                    if (f is FrmALNOTECPostcodeDuplicaat)
+                    {
+                        Hulp.Klik(f, "knZendatixNieuw");
+                        return true;
+                    }
                     if (!Gezocht)
                     {
                         ZoekPostcode(f, "9999ZZ");
@@ -101,13 +106,13 @@ namespace Tests
                     return true;
                 });
                 Hulp.Klik(frmMaint, "knBezoekPostcode");
-                tm.Dispose();
                 Assert.Equal("Postcode 9999ZZ is onbekend", Hulp.Meldingen.Single());
                 Assert.True(BleefOpen);
                 Assert.Equal("Molenlaan", Hulp.Veld<TextBox>(frmMaint, "tbOrgBezoekStraat").Text);
                 Assert.Equal("Utrecht", Hulp.Veld<TextBox>(frmMaint, "tbOrgBezoekPlaats").Text);
                 Hulp.Klik(frmMaint, "knZendatixBewaar");
                 Hulp.Wacht(() => frmMaint.IsDisposed);
+                tm.Dispose();
                 DataRow dr = ZendatixMySql.dtAlgemeen("Select * from MA01ALNOTECOrganisaties where OrgCode = 'NIEUW'").Rows.Cast<DataRow>().Single();
                 Assert.Equal("3456cd", dr["OrgBezoekPostcode"]);
                 Assert.Equal("Molenlaan", dr["OrgBezoekStraat"]);
