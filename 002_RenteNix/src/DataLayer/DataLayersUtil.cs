@@ -51,6 +51,20 @@ namespace RenteNix.DataLayer
             return true;
         }
 
+        /// <summary>
+        /// De FormulierVelden regels van het formulier voor de tabel; zonder regels een melding en null.
+        /// </summary>
+        public static DataTable FormulierVelden(Form Formulier, string Tabel)
+        {
+            DataRow[] Velden = Formulieren.dtFormulierVelden.Select("FormVeldFormulier = '" + Formulier.Name + "' and FormVeldTabel = '" + Tabel + "'");
+            if (Velden.Length == 0)
+            {
+                ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Voorbeeldbureau");
+                return null;
+            }
+            return Velden.CopyToDataTable();
+        }
+
         public static bool WritePropertiesToForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)
         {
             return Kopieer(Formulier, dtFormulierVelden, DataLayer, true);

@@ -42,13 +42,7 @@ namespace RenbeZo.DataLayer.FenSoortLid
 
         public DataTable FormulierVelden(ZendatixForm Formulier)
         {
-            DataRow[] Velden = Formulieren.dtFormulierVelden.Select("FormVeldFormulier = '" + Formulier.Name + "' and FormVeldTabel = 'ALNOTECFenSoortLid'");
-            if (Velden.Length == 0)
-            {
-                ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Voorbeeldbureau");
-                return null;
-            }
-            return Velden.CopyToDataTable();
+            return DataLayersUtil.FormulierVelden(Formulier, "ALNOTECFenSoortLid");
         }
 
         public async Task<bool> LaadDataToForm(ZendatixForm Formulier, int SoortLidID)

@@ -30,13 +30,7 @@ namespace RenbeZo.DataLayer.Organisaties
 
         public DataTable FormulierVelden(ZendatixForm Formulier)
         {
-            DataRow[] Velden = Formulieren.dtFormulierVelden.Select("FormVeldFormulier = '" + Formulier.Name + "' and FormVeldTabel = 'ALNOTECOrganisaties'");
-            if (Velden.Length == 0)
-            {
-                ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Voorbeeldbureau");
-                return null;
-            }
-            return Velden.CopyToDataTable();
+            return DataLayersUtil.FormulierVelden(Formulier, "ALNOTECOrganisaties");
         }
 
         /// <summary>
