@@ -96,6 +96,43 @@ namespace Tests
                         DataGridView dgv = Hulp.Veld<DataGridView>(p.Controls[0], "dgvSelect");
                         Hulp.Wacht(() => dgv.Rows.Count > 0);
                     }
+                    // Sluiten zoals de gebruiker: steeds het getoonde tabblad, tot en met het laatste.
+                    while (tc.TabCount > 0)
+                    {
+                        Button knSluiten = Hulp.Veld<Button>(tc.SelectedTab.Controls[0], "knZendatixSluiten");
+                        knSluiten.Focus();
+                        knSluiten.PerformClick();
+                    }
+                    Assert.Empty(Hulp.Fouten);
+                    Item(frm, "Stam", "Sectoren").PerformClick();
+                    Hulp.Wacht(() => tc.TabCount == 1);
+                }
+            });
+        }
+
+        [Fact]
+        public void FormulierveldenKomtBovenDeTabbladenEnBewaartEenRegel()
+        {
+            Hulp.OpUI(() =>
+            {
+                using (FrmALNOTECContainer frm = Start("zendatix", "zendatix"))
+                {
+                    ZendatixMySql.RunSQLAsync("Delete from ALNOTECccFormulierVelden where FormVeldFormulier = 'FrmProef'").Wait();
+                    TabControl tc = Hulp.Veld<TabControl>(frm, "tabControl1");
+                    Item(frm, "Stam", "Sectoren").PerformClick();
+                    Hulp.Wacht(() => tc.TabCount == 1);
+                    Item(frm, "Applicatie", "Onderhoud", "Formuliervelden").PerformClick();
+                    ZendatixFormulierVelden frmVelden = StamtabellenTests.OpenFormulier<ZendatixFormulierVelden>();
+                    Assert.False(tc.Visible);
+                    DataGridView dgv = Hulp.Veld<DataGridView>(frmVelden, "dgvSelect");
+                    Hulp.Wacht(() => dgv.DataSource != null);
+                    Hulp.Klik(frmVelden, "knZendatixNieuw");
+                    DataRow dr = ((DataTable)dgv.DataSource).Rows.Cast<DataRow>().Last();
+                    dr.ItemArray = new object[] { null, "FrmProef", "Proef", "tbProef", "Proef" };
+                    ((Button)frmVelden.Controls["knBewaar"]).PerformClick();
+                    Hulp.Wacht(() => Hulp.Aantal("Select count(*) from ALNOTECccFormulierVelden where FormVeldFormulier = 'FrmProef' and FormVeldNaam = 'tbProef'") == 1);
+                    frmVelden.Close();
+                    Assert.True(tc.Visible);
                 }
             });
         }

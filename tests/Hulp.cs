@@ -104,6 +104,7 @@ namespace Tests
             RenteNix.Program.pubNaamFormulierVeldenTabel = "ALNOTECccFormulierVelden";
             RenteNix.Program.pubNaamTabelVeldenTabel = "ALNOTECccTabelVelden";
             Meldingen.Clear();
+            Fouten.Clear();
             Application.ThreadException -= Fout;
             Application.ThreadException += Fout;
             Antwoord = t => DialogResult.Yes;

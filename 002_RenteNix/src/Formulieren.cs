@@ -166,8 +166,8 @@ namespace RenteNix
             tc.SelectedTab = tp;
             Formulier.FormClosed += (s, e) =>
             {
-                // Eerst een ander tabblad kiezen: Mono verwijdert het gekozen tabblad niet goed.
-                tc.SelectedIndex = tc.TabPages.IndexOf(tp) > 0 ? 0 : tc.TabPages.Count - 1;
+                // Eerst een ander tabblad kiezen, of geen bij het laatste: Mono verwijdert het gekozen tabblad niet goed.
+                tc.SelectedIndex = tc.TabPages.IndexOf(tp) > 0 ? 0 : tc.TabPages.Count > 1 ? tc.TabPages.Count - 1 : -1;
                 tc.TabPages.Remove(tp);
             };
             Formulier.Show();

@@ -23,6 +23,7 @@ namespace RenbeZo
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.TabIndex = 0;
+            this.tabControl1.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.tabControl1_ControlAdded);
             // 
             // FrmALNOTECContainer
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using RenteNix;
 
@@ -12,6 +13,9 @@ namespace RenbeZo
         public FrmALNOTECContainer()
         {
             InitializeComponent();
+            MdiClient mdiGebied = Controls.OfType<MdiClient>().Single();
+            mdiGebied.ControlAdded += mdiGebied_ControlAddedRemoved;
+            mdiGebied.ControlRemoved += mdiGebied_ControlAddedRemoved;
         }
 
         private async void FrmALNOTECContainer_Load(object sender, EventArgs e)
@@ -29,6 +33,22 @@ namespace RenbeZo
             ALNOTECUtils.clALNOTECMenu.pubContainerFormulier = this;
             MainMenuStrip = await ALNOTECUtils.clALNOTECMenu.MaakMenu();
             Controls.Add(MainMenuStrip);
+        }
+
+        /// <summary>
+        /// De tabbladen (Dock Fill) bedekken het MDI gebied: zolang daar een venster open staat gaan ze opzij.
+        /// </summary>
+        private void mdiGebied_ControlAddedRemoved(object sender, ControlEventArgs e)
+        {
+            tabControl1.Visible = ((MdiClient)sender).Controls.Count == 0;
+        }
+
+        /// <summary>
+        /// Een nieuw tabblad is altijd te zien.
+        /// </summary>
+        private void tabControl1_ControlAdded(object sender, ControlEventArgs e)
+        {
+            tabControl1.Visible = true;
         }
     }
 }
