@@ -147,6 +147,7 @@ namespace Tests
                     ZendatixMySql.RunSQLAsync("Delete from ALNOTECccSysteemTabel").Wait();
                     Item(frm, "Applicatie", "Onderhoud", "Systeemtabel Algemeen").PerformClick();
                     FrmSysteemTabelStandaard frmSysteem = StamtabellenTests.OpenFormulier<FrmSysteemTabelStandaard>();
+                    Assert.False(frmSysteem.Controls["knBewaar"].Bounds.IntersectsWith(Hulp.Veld<Control>(frmSysteem, "knZendatixToon").Bounds));
                     DataGridView dgv = Hulp.Veld<DataGridView>(frmSysteem, "dgvSelect");
                     Hulp.Wacht(() => dgv.DataSource != null);
                     Hulp.Klik(frmSysteem, "knZendatixNieuw");

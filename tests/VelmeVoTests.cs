@@ -60,6 +60,10 @@ namespace Tests
                     DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvSelect");
                     Hulp.Klik(frm, "knDebiteurenLocal");
                     Hulp.Wacht(() => dgv.Rows.Count == 2);
+                    // Drie formulierniveaus zetten AutoScaleDimensions; elk control is een keer geschaald.
+                    Assert.False(frm.Controls["mcbAdministraties"].Bounds.IntersectsWith(Hulp.Veld<Control>(frm, "knDebiteurenLocal").Bounds));
+                    Assert.False(Hulp.Veld<Control>(frm, "knBewaarLocal").Bounds.IntersectsWith(Hulp.Veld<Control>(frm, "knAllesLocal").Bounds));
+                    Assert.True(frm.ClientRectangle.Contains(dgv.Bounds));
                     Assert.Equal("factuur@devries.example", dgv.Rows[1].Cells["EmailFactuur"].Value);
                     Assert.Equal("", dgv.Rows[1].Cells["EmailAanmaning"].Value.ToString());
 

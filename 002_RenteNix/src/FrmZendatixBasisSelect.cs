@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -12,9 +14,26 @@ namespace RenteNix
         public int pubFirstDisplayScrollingRowIndex = -1;
         protected int RegelNummerGemarkeerd = -1;
 
+        private readonly HashSet<Control> Geschaald = new HashSet<Control>();
+
         public FrmZendatixBasisSelect()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Mono schaalt bij elk afgeleid formulier dat AutoScaleDimensions zet alle controls opnieuw; hier wordt
+        /// elk control, zoals onder Windows, een keer geschaald.
+        /// </summary>
+        protected override bool ScaleChildren => false;
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (Control c in Controls)
+            {
+                if (Geschaald.Add(c)) { c.Scale(factor); }
+            }
         }
 
         protected virtual void Nieuw()

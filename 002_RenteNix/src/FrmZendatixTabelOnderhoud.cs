@@ -12,7 +12,7 @@ namespace RenteNix
     /// </summary>
     public class FrmZendatixTabelOnderhoud : FrmZendatixBasisSelect
     {
-        protected ZendatixButton knBewaar = new ZendatixButton { Name = "knBewaar", Text = "Bewaar", Location = new System.Drawing.Point(300, 15), Size = new System.Drawing.Size(75, 23) };
+        protected ZendatixButton knBewaar = new ZendatixButton { Name = "knBewaar", Text = "Bewaar" };
         protected string pubSelectSQL = "";
         private MySqlDataAdapter Adapter;
         private DataTable dtRegels = new DataTable();
@@ -22,6 +22,8 @@ namespace RenteNix
             gbActief.Visible = false;
             tbFormulierNaam.Visible = false;
             dgvSelect.AutoGenerateColumns = true;
+            // Naast Toon, zo groot als Ververs: die zijn al geschaald.
+            knBewaar.Bounds = new System.Drawing.Rectangle(knZendatixToon.Right + 6, knZendatixToon.Top, knZendatixVervers.Width, knZendatixVervers.Height);
             knBewaar.Click += async (s, e) => await Bewaar();
             ttZendatix.SetToolTip(knBewaar, "Bewaar de wijzigingen");
             Controls.Add(knBewaar);
