@@ -13,12 +13,12 @@ namespace Tests
         /// <summary>
         /// Opent het formulier met een eigen kopie van de AccountView administraties en logt aan met de knop AccountView.
         /// </summary>
-        private static T OpenEnAanloggen<T>() where T : Form, new()
+        private static T OpenEnAanloggen<T>(string Zonder = "") where T : Form, new()
         {
             Hulp.Host();
             string Map = Path.Combine(Path.GetTempPath(), "av" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Map);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AccountView"))) { File.Copy(f, Path.Combine(Map, Path.GetFileName(f))); }
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AccountView")).Where(f => Path.GetFileName(f) != Zonder)) { File.Copy(f, Path.Combine(Map, Path.GetFileName(f))); }
             AccountView.pubDataMap = Map;
             T frm = new T();
             frm.Show();
@@ -33,6 +33,18 @@ namespace Tests
             tm.Dispose();
             Assert.Equal("boekhouder", VelmeVo.Program.AVGebruiker);
             return frm;
+        }
+
+        /// <summary>
+        /// Typt de tekst in de cel en gaat dan naar een andere cel, zoals een gebruiker.
+        /// </summary>
+        private static void Typ(DataGridView dgv, int Regel, string Kolom, string Tekst)
+        {
+            dgv.CurrentCell = dgv.Rows[Regel].Cells[Kolom];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = Tekst;
+            dgv.NotifyCurrentCellDirty(true);
+            dgv.CurrentCell = dgv.Rows[Regel].Cells["sub_nr"];
         }
 
         [Fact]
@@ -73,6 +85,10 @@ namespace Tests
                     Assert.True((bool)dgv.Rows[0].Cells["cbBewaren"].Value);
                     Assert.False((bool)dgv.Rows[1].Cells["cbBewaren"].Value);
 
+                    Typ(dgv, 1, "EmailFactuur", "nieuw@devries.example");
+                    Assert.Equal("nieuw@devries.example", dgv.Rows[1].Cells["EmailAanmaning"].Value);
+                    Assert.True((bool)dgv.Rows[1].Cells["cbBewaren"].Value);
+
                     Hulp.Veld<Button>(frm, "knAlles").PerformClick();
                     Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["EL_SI"].Value && (bool)r.Cells["cbBewaren"].Value));
                     Hulp.Klik(frm, "knBewaarLocal");
@@ -86,11 +102,28 @@ namespace Tests
                     Assert.Equal("jansen@bakkerij.example", dt.Rows[0]["Mail_Bus"]);
                     Assert.True((bool)dt.Rows[0]["INV_ANNEX"]);
                     Assert.False((bool)dt.Rows[0]["Bewaren"]);
+                    Assert.Equal("nieuw@devries.example", dt.Rows[1]["EmailFactuur"]);
+                    Assert.Equal("nieuw@devries.example", dt.Rows[1]["EmailAanmaning"]);
+                }
+            });
+        }
 
-                    Hulp.Veld<TextBox>(frm, "tbFormulierNaam").Visible = true;
-                    Hulp.Veld<TextBox>(frm, "tbFormulierNaam").Text = "ONBEKEND";
+        [Fact]
+        public void ZonderLijstOpentEenGetypteAdministratieCode()
+        {
+            Hulp.OpUI(() =>
+            {
+                using (FrmAVElectronischFactureren frm = OpenEnAanloggen<FrmAVElectronischFactureren>("administraties.csv"))
+                {
+                    Assert.StartsWith("Lijst met administraties kon niet opgehaald worden", Hulp.Meldingen.Last());
+                    TextBox tbCode = Hulp.Veld<TextBox>(frm, "tbFormulierNaam");
+                    DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvSelect");
+                    tbCode.Text = "ONBEKEND";
                     Hulp.Klik(frm, "knDebiteurenLocal");
-                    Assert.Contains("Openen administratie niet gelukt\r\n", Hulp.Meldingen);
+                    Assert.Equal("Openen administratie niet gelukt\r\n", Hulp.Meldingen.Last());
+                    tbCode.Text = "DEMO";
+                    Hulp.Klik(frm, "knDebiteurenLocal");
+                    Hulp.Wacht(() => dgv.Rows.Count == 2);
                 }
             });
         }

@@ -57,6 +57,10 @@ namespace VelmeVo
             await this.VulKleurtjes();
             if (!this.BewaarMededelingGegeven)
             {
+                // Under Mono CellClick comes on mouse-down; the reminder waits for the release, which
+                // it would otherwise swallow, and with it the tick.
+                while (Control.MouseButtons != MouseButtons.None)
+                    await Task.Delay(10);
                 ZendatixMessageBoxNew.Show(_Tekst: "Druk na invoering van alle wijzigingen op de knop Bewaar om deze ook naar AccountView weg te schrijven", _Titel: "", _Buttons: MessageBoxButtons.OK, _Icon: MessageBoxIcon.None, _Blokkend: true, _Vraag: "", _Optie: "n/a");
                 this.BewaarMededelingGegeven = true;
             }

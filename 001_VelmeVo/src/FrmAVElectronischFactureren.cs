@@ -24,6 +24,16 @@ namespace VelmeVo
         public FrmAVElectronischFactureren()
         {
             InitializeComponent();
+            dgvSelect.CellValidating += dgvSelect_CellValidating;
+        }
+
+        /// <summary>
+        /// Mono commits an edit before CellLeave; CellValidating comes before the commit on Windows and Mono
+        /// alike, so the typed text is compared with the old value there too.
+        /// </summary>
+        private void dgvSelect_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            dgvSelect_CellLeave(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
         }
 
         private void FrmAVElectronischFactureren_Load(object sender, EventArgs e)
@@ -47,8 +57,8 @@ namespace VelmeVo
             var kolomnaam = dgvSelect.Columns[e.ColumnIndex].Name;
             if (kolomnaam == "Mail_Bus")
             {
-                // CellLeave fires before the edit is committed, so the typed text is read from
-                // EditedFormattedValue rather than Value.
+                // CellLeave (on Windows) and CellValidating fire before the edit is committed, so the
+                // typed text is read from EditedFormattedValue rather than Value.
                 var neiuw = dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].EditedFormattedValue.ToString().Trim();
                 // A business address counts only when it is longer than two characters and
                 // contains '@'. It then fills whichever of the invoice and reminder addresses is

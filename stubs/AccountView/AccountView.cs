@@ -45,10 +45,10 @@ public class AccountView
 
     public DataTable AdministratieLijst(object AV) { return Lees("administraties"); }
 
-    /// <summary>The administration with this code, or false when there is none.</summary>
+    /// <summary>The administration with this code when its debtors file exists, listed or not; false otherwise.</summary>
     public object AvAdmin(object AV, string Code)
     {
-        return AdministratieLijst(AV).Rows.Cast<DataRow>().Any(r => r["ADM_CODE"].ToString() == Code) ? new Administratie { Code = Code } : (object)false;
+        return File.Exists(Bestand(Code + ".AR1")) ? new Administratie { Code = Code } : (object)false;
     }
 
     public DataTable AvKopieerContact(object Admin, string Tabel) { return Lees(((Administratie)Admin).Code + "." + Tabel); }
