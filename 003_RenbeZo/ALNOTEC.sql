@@ -77,7 +77,7 @@ CREATE TABLE IF NOT EXISTS ALNOTEC01CSVImport (
 CREATE TABLE IF NOT EXISTS MA01ALNOTECFenSector (
   FenSectorID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   FenSectorCode varchar(10) NOT NULL DEFAULT '',
-  FenSectorNaam varchar(50) NOT NULL DEFAULT '',
+  FenSectorNaam varchar(100) NOT NULL DEFAULT '',
   FenSectorActief tinyint(1) NOT NULL DEFAULT 1,
   FenSectorLastChangeDate datetime,
   FenSectorLogDatum datetime,
@@ -90,7 +90,7 @@ CREATE TABLE IF NOT EXISTS MA01ALNOTECFenSector (
 CREATE TABLE IF NOT EXISTS MA01ALNOTECFenLaboratorium (
   FenLaboratoriumID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   FenLaboratoriumCode varchar(10) NOT NULL DEFAULT '',
-  FenLaboratoriumNaam varchar(50) NOT NULL DEFAULT '',
+  FenLaboratoriumNaam varchar(100) NOT NULL DEFAULT '',
   FenLaboratoriumActief tinyint(1) NOT NULL DEFAULT 1,
   FenLaboratoriumLastChangeDate datetime,
   FenLaboratoriumLogDatum datetime,
@@ -103,7 +103,7 @@ CREATE TABLE IF NOT EXISTS MA01ALNOTECFenLaboratorium (
 CREATE TABLE IF NOT EXISTS MA01ALNOTECFenSoortLid (
   SoortLidID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   SoortLidCode varchar(10) NOT NULL DEFAULT '',
-  SoortLidHeader varchar(50) NOT NULL DEFAULT '',
+  SoortLidHeader varchar(250) NOT NULL DEFAULT '',
   SoortLidNaam varchar(50) NOT NULL DEFAULT '',
   SoortLidActief tinyint(1) NOT NULL DEFAULT 1,
   SoortLidLastChangeDate datetime,
@@ -118,7 +118,7 @@ CREATE TABLE IF NOT EXISTS MA01ALNOTECSubgroepTypes (
   SubgroepTypeID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   SubgroepTypeCode varchar(10) NOT NULL DEFAULT '',
   SubgroepTypeEntiteit varchar(50) NOT NULL DEFAULT '',
-  SubgroepTypeNaam varchar(50) NOT NULL DEFAULT '',
+  SubgroepTypeNaam varchar(100) NOT NULL DEFAULT '',
   SubgroepTypeActief tinyint(1) NOT NULL DEFAULT 1,
   SubgroepTypeLastChangeDate datetime,
   SubgroepTypeLogDatum datetime,

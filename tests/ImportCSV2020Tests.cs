@@ -77,8 +77,10 @@ namespace Tests
                     Assert.StartsWith("Selecteer eerst het CSV file", Hulp.Meldingen.Single());
                     LaadCSV(frm, MaakCSV("Naam;Datum;Bedrag", "Jansen;10-05-2024;12,50"));
                     string Naam = "Mapping " + Guid.NewGuid().ToString("N").Substring(0, 8);
+                    Form Mapping = null;
                     IDisposable tm = Hulp.BeantwoordDialogen(f =>
                     {
+                        Mapping = f;
                         Hulp.Veld<TextBox>(f, "tbImportMappingName").Text = Naam;
                         Hulp.Veld<TextBox>(f, "tbImportMappingTable").Text = "CSVImport";
                         DataTable dt = (DataTable)Hulp.Veld<DataGridView>(f, "dgvVelden").DataSource;
@@ -88,6 +90,8 @@ namespace Tests
                     });
                     Hulp.Roep(frm, "optieNewMapping", null, EventArgs.Empty);
                     tm.Dispose();
+                    // Niet aan Mono's finalizer overgelaten: die ruimt het formulier op na zijn fonts.
+                    Assert.True(Mapping.IsDisposed);
                     ComboBox mcb = (ComboBox)frm.Controls["mcbImportMappings"];
                     Assert.Contains(((DataTable)mcb.DataSource).Rows.Cast<DataRow>(), r => r["ImportMappingName"].ToString() == Naam);
 

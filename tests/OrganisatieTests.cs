@@ -68,6 +68,11 @@ namespace Tests
                     FrmALNOTECOrganisatieMaint frmMaint = StamtabellenTests.OpenFormulier<FrmALNOTECOrganisatieMaint>();
                     TextBox tbNaam = Hulp.Veld<TextBox>(frmMaint, "tbOrgNaam");
                     Hulp.Wacht(() => tbNaam.Text == "Zuid BV");
+                    // Langer dan de tabel toelaat: de save mislukt, zegt dat en het formulier blijft open.
+                    tbNaam.Text = new string('z', 101);
+                    Hulp.Klik(frmMaint, "knZendatixBewaar");
+                    Hulp.Wacht(() => Hulp.Meldingen.Any(m => m.StartsWith("Onjuiste SQL") || m.Contains("bewaren niet gelukt")));
+                    Assert.False(frmMaint.IsDisposed);
                     tbNaam.Text = "Zuid Holding";
                     Hulp.Klik(frmMaint, "knZendatixBewaar");
                     Hulp.Wacht(() => frmMaint.IsDisposed);

@@ -100,12 +100,16 @@ namespace Tests
                     TextBox tbCode = Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Code");
                     tbCode.Text = "d";
                     Hulp.Roep(tbCode, "OnLeave", EventArgs.Empty);
-                    Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Naam").Text = "Dee";
+                    // Zo lang als het formulier toelaat: de tabel bevat het.
+                    TextBox tbNaam = Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Naam");
+                    string Naam = "Dee".PadRight(tbNaam.MaxLength, 'e');
+                    tbNaam.Text = Naam;
+                    if (Prefix == "SoortLid") { TextBox tbHeader = Hulp.Veld<TextBox>(frmMaint, "tbSoortLidHeader"); tbHeader.Text = new string('h', tbHeader.MaxLength); }
                     if (Prefix == "SubgroepType") { Hulp.Veld<TextBox>(frmMaint, "tbSubgroepTypeEntiteit").Text = "Organisatie"; }
                     Hulp.Klik(frmMaint, "knZendatixBewaar");
                     Hulp.Wacht(() => frmMaint.IsDisposed);
-                    DataRow dr = ZendatixMySql.dtAlgemeen("Select * from MA01" + Tabel + " where " + Prefix + "Naam = 'Dee'").Rows.Cast<DataRow>().Single();
-                    Assert.Equal("D", dr[Prefix + "Code"]);
+                    DataRow dr = ZendatixMySql.dtAlgemeen("Select * from MA01" + Tabel + " where " + Prefix + "Code = 'D'").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(Naam, dr[Prefix + "Naam"]);
                     Assert.Equal("tester", dr[Prefix + "LogGebruiker"]);
                     Assert.Equal(Environment.MachineName, dr[Prefix + "LogComputer"]);
                     Assert.NotEqual(DBNull.Value, dr[Prefix + "LogDatum"]);

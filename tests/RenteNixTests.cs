@@ -138,7 +138,7 @@ namespace Tests
                 Hulp.Host();
                 ZendatixMySql.RunSQLAsync("Drop table if exists ALNOTECccCSVTest").Wait();
                 string Bestand = Path.GetTempFileName();
-                File.WriteAllLines(Bestand, new[] { "\"naam\",\"plaats\"", "\"Jansen\",\"Zwolle\"", "\"De Vries\",\"Breda\"" });
+                File.WriteAllLines(Bestand, new[] { "\"naam\",\"woon-plaats\"", "\"Jansen\",\"Zwolle\"", "\"De Vries\",\"Breda\"" });
                 Hulp.Antwoord = t => t.StartsWith("Ingelezen worden de reeds") ? DialogResult.No : DialogResult.Yes;
                 using (FrmZendatixInlezenCSV frm = new FrmZendatixInlezenCSV())
                 {
@@ -150,7 +150,7 @@ namespace Tests
                 }
                 DataTable dt = ZendatixMySql.dtAlgemeen("Select * from ALNOTECccCSVTest order by naam");
                 Assert.Equal(2, dt.Rows.Count);
-                Assert.Equal("Breda", dt.Rows[0]["plaats"]);
+                Assert.Equal("Breda", dt.Rows[0]["woon_plaats"]);
             });
         }
 

@@ -9,8 +9,9 @@ namespace RenteNix
     public static class CSV
     {
         /// <summary>
-        /// Leest een CSV bestand in een DataTable; de eerste regel geeft de kolomnamen. Het scheidingsteken
-        /// is een reguliere expressie: \",\" splitst "a","b", de buitenste aanhalingstekens vallen weg.
+        /// Leest een CSV bestand in een DataTable; de eerste regel geeft de kolomnamen, met een '-' als '_' zoals
+        /// in de doeltabel. Het scheidingsteken is een reguliere expressie: \",\" splitst "a","b", de buitenste
+        /// aanhalingstekens vallen weg.
         /// </summary>
         public static DataTable CSVFile2Datatable(string Bestand, string Scheiding)
         {
@@ -20,7 +21,7 @@ namespace RenteNix
             if (Regels.Count == 0) { return dt; }
             foreach (string Kolom in Regels[0])
             {
-                dt.Columns.Add(Kolom);
+                dt.Columns.Add(Kolom.Replace("-", "_"));
             }
             foreach (string[] Velden in Regels.Skip(1))
             {
@@ -37,7 +38,7 @@ namespace RenteNix
             List<string> Kolommen = new List<string>();
             foreach (DataColumn Kolom in dt.Columns)
             {
-                Kolommen.Add("`" + Kolom.ColumnName.Replace("-", "_").Replace("`", "") + "` text");
+                Kolommen.Add("`" + Kolom.ColumnName.Replace("`", "") + "` text");
             }
             return "Create Table " + Tabelnaam + " (" + string.Join(", ", Kolommen) + ")";
         }

@@ -416,6 +416,7 @@ namespace RenteNix
             frmSpec.pubDataLayerObjectMappingDetail = pubDataLayerObjectMappingDetail;
 
             frmSpec.ShowDialog();
+            frmSpec.Dispose();
 
             CreateMCBImportMappings();                                                                  // Refresh the MCB
         }
@@ -480,6 +481,7 @@ namespace RenteNix
 
             frmSpec.pubdtCSVImport = dtImportCSV;
             frmSpec.ShowDialog();
+            frmSpec.Dispose();
 
             CreateMCBImportMappings();                                                              // Refresh the MCB
         }

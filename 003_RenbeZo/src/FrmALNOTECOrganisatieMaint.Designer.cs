@@ -97,6 +97,7 @@ namespace RenbeZo
             // tbOrgNaam
             // 
             this.tbOrgNaam.Location = new System.Drawing.Point(190, 142);
+            this.tbOrgNaam.MaxLength = 100;
             this.tbOrgNaam.Name = "tbOrgNaam";
             this.tbOrgNaam.Size = new System.Drawing.Size(250, 20);
             this.tbOrgNaam.TabIndex = 5;

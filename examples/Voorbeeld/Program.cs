@@ -40,7 +40,8 @@ namespace Voorbeeld
                 case "InlezenCSV":
                     return new FrmZendatixInlezenCSV();
                 case "TabelVeldenDefinitie":
-                    return new ZendatixTabelVeldenDefinitie { pubTabelNaam = "ALNOTECccVoorbeeld", pubTabelVeldPrefix = "Vb", pubAddLogVelden = true, pubAddCodeVeld = true };
+                    // Door zijn aanroeper: die bewaart de velden en maakt de tabel.
+                    return new ZendatixTabelVelden();
                 case "ImportCSV2020":
                     frmZendatixImportCSV2020.pubAllUsersNewMapping = true;
                     frmZendatixImportCSV2020.pubAllUsersEditMapping = true;

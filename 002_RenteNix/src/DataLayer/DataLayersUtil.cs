@@ -65,6 +65,15 @@ namespace RenteNix.DataLayer
             return Velden.CopyToDataTable();
         }
 
+        /// <summary>
+        /// De melding van een mislukte save, zoals de gegenereerde datalayers hem geven: een Zendatix medewerker
+        /// ziet de SQL.
+        /// </summary>
+        public static void BewarenNietGelukt(string Sql)
+        {
+            ZendatixMessageBoxNew.Show(Program.ZendatixMedewerker ? "Onjuiste SQL: " + Sql : "Waarschuw Voorbeeldbureau, bewaren niet gelukt (onjuiste sql instructie)");
+        }
+
         public static bool WritePropertiesToForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)
         {
             return Kopieer(Formulier, dtFormulierVelden, DataLayer, true);

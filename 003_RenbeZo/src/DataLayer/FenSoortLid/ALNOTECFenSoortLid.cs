@@ -76,27 +76,37 @@ namespace RenbeZo.DataLayer.FenSoortLid
             {
                 return false;
             }
-            await SaveData();
+            if (!await SaveData())
+            {
+                return false;
+            }
             DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
             return true;
         }
 
-        public async Task SaveData()
+        /// <summary>
+        /// Bewaart de regel; een mislukte save geeft de melding van de gegenereerde datalayers en false.
+        /// </summary>
+        public async Task<bool> SaveData()
         {
             if (pubSoortLidLogGebruiker == "") { pubSoortLidLogGebruiker = RenteNix.Program.Gebruiker; }
             if (pubSoortLidLogComputer == "") { pubSoortLidLogComputer = Environment.MachineName; }
             if (pubSoortLidLogDatum == DateTime.MinValue) { pubSoortLidLogDatum = DateTime.Now; }
             pubSoortLidLastChangeDate = DateTime.Now;
             MySqlParameter[] Waarden = { new MySqlParameter("@ID", pubSoortLidID), new MySqlParameter("@Code", pubSoortLidCode), new MySqlParameter("@Header", pubSoortLidHeader), new MySqlParameter("@Naam", pubSoortLidNaam), new MySqlParameter("@Actief", pubSoortLidActief), new MySqlParameter("@LastChangeDate", pubSoortLidLastChangeDate), new MySqlParameter("@LogDatum", pubSoortLidLogDatum), new MySqlParameter("@LogComputer", pubSoortLidLogComputer), new MySqlParameter("@LogGebruiker", pubSoortLidLogGebruiker), new MySqlParameter("@LogAantekening", pubSoortLidLogAantekening), new MySqlParameter("@LogProgramVersion", pubSoortLidLogProgramVersion) };
-            if (pubSoortLidID == -1)
+            string Sql = pubSoortLidID == -1 ? "Insert into " + Tabel + " (SoortLidCode, SoortLidHeader, SoortLidNaam, SoortLidActief, SoortLidLastChangeDate, SoortLidLogDatum, SoortLidLogComputer, SoortLidLogGebruiker, SoortLidLogAantekening, SoortLidLogProgramVersion) values (@Code, @Header, @Naam, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set SoortLidCode = @Code, SoortLidHeader = @Header, SoortLidNaam = @Naam, SoortLidActief = @Actief, SoortLidLastChangeDate = @LastChangeDate, SoortLidLogDatum = @LogDatum, SoortLidLogComputer = @LogComputer, SoortLidLogGebruiker = @LogGebruiker, SoortLidLogAantekening = @LogAantekening, SoortLidLogProgramVersion = @LogProgramVersion where SoortLidID = @ID";
+            try
             {
-                pubSoortLidID = (int)await ZendatixMySql.RunSQLParametersAsync("Insert into " + Tabel + " (SoortLidCode, SoortLidHeader, SoortLidNaam, SoortLidActief, SoortLidLastChangeDate, SoortLidLogDatum, SoortLidLogComputer, SoortLidLogGebruiker, SoortLidLogAantekening, SoortLidLogProgramVersion) values (@Code, @Header, @Naam, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)", Waarden);
+                long ID = await ZendatixMySql.RunSQLParametersAsync(Sql, Waarden);
+                if (pubSoortLidID == -1) { pubSoortLidID = (int)ID; }
             }
-            else
+            catch (MySqlException)
             {
-                await ZendatixMySql.RunSQLParametersAsync("Update " + Tabel + " set SoortLidCode = @Code, SoortLidHeader = @Header, SoortLidNaam = @Naam, SoortLidActief = @Actief, SoortLidLastChangeDate = @LastChangeDate, SoortLidLogDatum = @LogDatum, SoortLidLogComputer = @LogComputer, SoortLidLogGebruiker = @LogGebruiker, SoortLidLogAantekening = @LogAantekening, SoortLidLogProgramVersion = @LogProgramVersion where SoortLidID = @ID", Waarden);
+                DataLayersUtil.BewarenNietGelukt(Sql);
+                return false;
             }
             _dtALNOTECFenSoortLid = new DataTable();
+            return true;
         }
     }
 }

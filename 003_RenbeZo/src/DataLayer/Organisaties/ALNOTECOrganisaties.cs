@@ -73,26 +73,36 @@ namespace RenbeZo.DataLayer.Organisaties
             {
                 return false;
             }
-            await SaveData();
+            if (!await SaveData())
+            {
+                return false;
+            }
             DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
             return true;
         }
 
-        public async Task SaveData()
+        /// <summary>
+        /// Bewaart de regel; een mislukte save geeft de melding van de gegenereerde datalayers en false.
+        /// </summary>
+        public async Task<bool> SaveData()
         {
             if (pubOrgLogGebruiker == "") { pubOrgLogGebruiker = RenteNix.Program.Gebruiker; }
             if (pubOrgLogComputer == "") { pubOrgLogComputer = Environment.MachineName; }
             if (pubOrgLogDatum == DateTime.MinValue) { pubOrgLogDatum = DateTime.Now; }
             pubOrgLastChangeDate = DateTime.Now;
             MySqlParameter[] Waarden = { new MySqlParameter("@ID", pubOrgID), new MySqlParameter("@Code", pubOrgCode), new MySqlParameter("@Naam", pubOrgNaam), new MySqlParameter("@Postcode", pubOrgBezoekPostcode), new MySqlParameter("@Straat", pubOrgBezoekStraat), new MySqlParameter("@Plaats", pubOrgBezoekPlaats), new MySqlParameter("@Actief", pubOrgActief), new MySqlParameter("@LastChangeDate", pubOrgLastChangeDate), new MySqlParameter("@LogDatum", pubOrgLogDatum), new MySqlParameter("@LogComputer", pubOrgLogComputer), new MySqlParameter("@LogGebruiker", pubOrgLogGebruiker), new MySqlParameter("@LogAantekening", pubOrgLogAantekening), new MySqlParameter("@LogProgramVersion", pubOrgLogProgramVersion) };
-            if (pubOrgID == -1)
+            string Sql = pubOrgID == -1 ? "Insert into " + Tabel + " (OrgCode, OrgNaam, OrgBezoekPostcode, OrgBezoekStraat, OrgBezoekPlaats, OrgActief, OrgLastChangeDate, OrgLogDatum, OrgLogComputer, OrgLogGebruiker, OrgLogAantekening, OrgLogProgramVersion) values (@Code, @Naam, @Postcode, @Straat, @Plaats, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set OrgCode = @Code, OrgNaam = @Naam, OrgBezoekPostcode = @Postcode, OrgBezoekStraat = @Straat, OrgBezoekPlaats = @Plaats, OrgActief = @Actief, OrgLastChangeDate = @LastChangeDate, OrgLogDatum = @LogDatum, OrgLogComputer = @LogComputer, OrgLogGebruiker = @LogGebruiker, OrgLogAantekening = @LogAantekening, OrgLogProgramVersion = @LogProgramVersion where OrgID = @ID";
+            try
             {
-                pubOrgID = (int)await ZendatixMySql.RunSQLParametersAsync("Insert into " + Tabel + " (OrgCode, OrgNaam, OrgBezoekPostcode, OrgBezoekStraat, OrgBezoekPlaats, OrgActief, OrgLastChangeDate, OrgLogDatum, OrgLogComputer, OrgLogGebruiker, OrgLogAantekening, OrgLogProgramVersion) values (@Code, @Naam, @Postcode, @Straat, @Plaats, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)", Waarden);
+                long ID = await ZendatixMySql.RunSQLParametersAsync(Sql, Waarden);
+                if (pubOrgID == -1) { pubOrgID = (int)ID; }
             }
-            else
+            catch (MySqlException)
             {
-                await ZendatixMySql.RunSQLParametersAsync("Update " + Tabel + " set OrgCode = @Code, OrgNaam = @Naam, OrgBezoekPostcode = @Postcode, OrgBezoekStraat = @Straat, OrgBezoekPlaats = @Plaats, OrgActief = @Actief, OrgLastChangeDate = @LastChangeDate, OrgLogDatum = @LogDatum, OrgLogComputer = @LogComputer, OrgLogGebruiker = @LogGebruiker, OrgLogAantekening = @LogAantekening, OrgLogProgramVersion = @LogProgramVersion where OrgID = @ID", Waarden);
+                DataLayersUtil.BewarenNietGelukt(Sql);
+                return false;
             }
+            return true;
         }
     }
 }
