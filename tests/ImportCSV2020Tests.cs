@@ -93,6 +93,8 @@ namespace Tests
                     // Niet aan Mono's finalizer overgelaten: die ruimt het formulier op na zijn fonts.
                     Assert.True(Mapping.IsDisposed);
                     ComboBox mcb = (ComboBox)frm.Controls["mcbImportMappings"];
+                    // Het formulier plaatst tbFormulierNaam, waar de combo staat, opnieuw: ook die plaats wordt geschaald.
+                    Assert.False(mcb.Bounds.IntersectsWith(Hulp.Veld<Control>(frm, "knZendatixToon").Bounds));
                     Assert.Contains(((DataTable)mcb.DataSource).Rows.Cast<DataRow>(), r => r["ImportMappingName"].ToString() == Naam);
 
                     mcb.SelectedIndex = ((DataTable)mcb.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r["ImportMappingName"].ToString() == Naam);

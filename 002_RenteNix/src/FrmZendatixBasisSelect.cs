@@ -14,7 +14,7 @@ namespace RenteNix
         public int pubFirstDisplayScrollingRowIndex = -1;
         protected int RegelNummerGemarkeerd = -1;
 
-        private readonly HashSet<Control> Geschaald = new HashSet<Control>();
+        private readonly Dictionary<Control, Rectangle> Geschaald = new Dictionary<Control, Rectangle>();
 
         public FrmZendatixBasisSelect()
         {
@@ -22,8 +22,9 @@ namespace RenteNix
         }
 
         /// <summary>
-        /// Mono schaalt bij elk afgeleid formulier dat AutoScaleDimensions zet alle controls opnieuw; hier wordt
-        /// elk control, zoals onder Windows, een keer geschaald.
+        /// Mono schaalt bij elk afgeleid formulier dat AutoScaleDimensions zet alle controls opnieuw; hier wordt,
+        /// zoals onder Windows, een control alleen geschaald als het nieuw is of het afgeleide formulier het opnieuw
+        /// plaatste.
         /// </summary>
         protected override bool ScaleChildren => false;
 
@@ -32,7 +33,8 @@ namespace RenteNix
             base.ScaleControl(factor, specified);
             foreach (Control c in Controls)
             {
-                if (Geschaald.Add(c)) { c.Scale(factor); }
+                if (!Geschaald.TryGetValue(c, out Rectangle Was) || c.Bounds != Was) { c.Scale(factor); }
+                Geschaald[c] = c.Bounds;
             }
         }
 
