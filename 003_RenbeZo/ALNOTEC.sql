@@ -104,7 +104,7 @@ CREATE TABLE IF NOT EXISTS MA01ALNOTECFenSoortLid (
   SoortLidID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   SoortLidCode varchar(10) NOT NULL DEFAULT '',
   SoortLidHeader varchar(250) NOT NULL DEFAULT '',
-  SoortLidNaam varchar(50) NOT NULL DEFAULT '',
+  SoortLidNaam varchar(250) NOT NULL DEFAULT '',
   SoortLidActief tinyint(1) NOT NULL DEFAULT 1,
   SoortLidLastChangeDate datetime,
   SoortLidLogDatum datetime,

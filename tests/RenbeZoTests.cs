@@ -100,11 +100,12 @@ namespace Tests
                     TextBox tbCode = Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Code");
                     tbCode.Text = "d";
                     Hulp.Roep(tbCode, "OnLeave", EventArgs.Empty);
-                    // Zo lang als het formulier toelaat: de tabel bevat het.
+                    // Zo lang als het formulier toelaat: de tabel bevat het. Een kop gaat geheel naar een lege naam.
                     TextBox tbNaam = Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Naam");
-                    string Naam = "Dee".PadRight(tbNaam.MaxLength, 'e');
-                    tbNaam.Text = Naam;
-                    if (Prefix == "SoortLid") { TextBox tbHeader = Hulp.Veld<TextBox>(frmMaint, "tbSoortLidHeader"); tbHeader.Text = new string('h', tbHeader.MaxLength); }
+                    TextBox tbLangste = Prefix == "SoortLid" ? Hulp.Veld<TextBox>(frmMaint, "tbSoortLidHeader") : tbNaam;
+                    string Naam = "Dee".PadRight(tbLangste.MaxLength, 'e');
+                    tbLangste.Text = Naam;
+                    Hulp.Roep(tbLangste, "OnLeave", EventArgs.Empty);
                     if (Prefix == "SubgroepType") { Hulp.Veld<TextBox>(frmMaint, "tbSubgroepTypeEntiteit").Text = "Organisatie"; }
                     Hulp.Klik(frmMaint, "knZendatixBewaar");
                     Hulp.Wacht(() => frmMaint.IsDisposed);
