@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using MySqlConnector;
 
 namespace RenteNix.DataLayer
 {
@@ -66,12 +68,20 @@ namespace RenteNix.DataLayer
         }
 
         /// <summary>
-        /// De melding van een mislukte save, zoals de gegenereerde datalayers hem geven: een Zendatix medewerker
-        /// ziet de SQL.
+        /// Voert de bewaar-SQL met de waarden als parameters uit en geeft het toegevoegde ID. Mislukt hij, dan de melding
+        /// van de gegenereerde datalayers (een Zendatix medewerker ziet de SQL) en null.
         /// </summary>
-        public static void BewarenNietGelukt(string Sql)
+        public static async Task<long?> BewaarSQL(string Sql, params MySqlParameter[] Waarden)
         {
-            ZendatixMessageBoxNew.Show(Program.ZendatixMedewerker ? "Onjuiste SQL: " + Sql : "Waarschuw Voorbeeldbureau, bewaren niet gelukt (onjuiste sql instructie)");
+            try
+            {
+                return await ZendatixMySql.RunSQLParametersAsync(Sql, Waarden);
+            }
+            catch (MySqlException)
+            {
+                ZendatixMessageBoxNew.Show(Program.ZendatixMedewerker ? "Onjuiste SQL: " + Sql : "Waarschuw Voorbeeldbureau, bewaren niet gelukt (onjuiste sql instructie)");
+                return null;
+            }
         }
 
         public static bool WritePropertiesToForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)

@@ -94,17 +94,12 @@ namespace RenbeZo.DataLayer.FenSoortLid
             if (pubSoortLidLogDatum == DateTime.MinValue) { pubSoortLidLogDatum = DateTime.Now; }
             pubSoortLidLastChangeDate = DateTime.Now;
             MySqlParameter[] Waarden = { new MySqlParameter("@ID", pubSoortLidID), new MySqlParameter("@Code", pubSoortLidCode), new MySqlParameter("@Header", pubSoortLidHeader), new MySqlParameter("@Naam", pubSoortLidNaam), new MySqlParameter("@Actief", pubSoortLidActief), new MySqlParameter("@LastChangeDate", pubSoortLidLastChangeDate), new MySqlParameter("@LogDatum", pubSoortLidLogDatum), new MySqlParameter("@LogComputer", pubSoortLidLogComputer), new MySqlParameter("@LogGebruiker", pubSoortLidLogGebruiker), new MySqlParameter("@LogAantekening", pubSoortLidLogAantekening), new MySqlParameter("@LogProgramVersion", pubSoortLidLogProgramVersion) };
-            string Sql = pubSoortLidID == -1 ? "Insert into " + Tabel + " (SoortLidCode, SoortLidHeader, SoortLidNaam, SoortLidActief, SoortLidLastChangeDate, SoortLidLogDatum, SoortLidLogComputer, SoortLidLogGebruiker, SoortLidLogAantekening, SoortLidLogProgramVersion) values (@Code, @Header, @Naam, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set SoortLidCode = @Code, SoortLidHeader = @Header, SoortLidNaam = @Naam, SoortLidActief = @Actief, SoortLidLastChangeDate = @LastChangeDate, SoortLidLogDatum = @LogDatum, SoortLidLogComputer = @LogComputer, SoortLidLogGebruiker = @LogGebruiker, SoortLidLogAantekening = @LogAantekening, SoortLidLogProgramVersion = @LogProgramVersion where SoortLidID = @ID";
-            try
+            long? ID = await DataLayersUtil.BewaarSQL(pubSoortLidID == -1 ? "Insert into " + Tabel + " (SoortLidCode, SoortLidHeader, SoortLidNaam, SoortLidActief, SoortLidLastChangeDate, SoortLidLogDatum, SoortLidLogComputer, SoortLidLogGebruiker, SoortLidLogAantekening, SoortLidLogProgramVersion) values (@Code, @Header, @Naam, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set SoortLidCode = @Code, SoortLidHeader = @Header, SoortLidNaam = @Naam, SoortLidActief = @Actief, SoortLidLastChangeDate = @LastChangeDate, SoortLidLogDatum = @LogDatum, SoortLidLogComputer = @LogComputer, SoortLidLogGebruiker = @LogGebruiker, SoortLidLogAantekening = @LogAantekening, SoortLidLogProgramVersion = @LogProgramVersion where SoortLidID = @ID", Waarden);
+            if (ID == null)
             {
-                long ID = await ZendatixMySql.RunSQLParametersAsync(Sql, Waarden);
-                if (pubSoortLidID == -1) { pubSoortLidID = (int)ID; }
-            }
-            catch (MySqlException)
-            {
-                DataLayersUtil.BewarenNietGelukt(Sql);
                 return false;
             }
+            if (pubSoortLidID == -1) { pubSoortLidID = (int)ID; }
             _dtALNOTECFenSoortLid = new DataTable();
             return true;
         }

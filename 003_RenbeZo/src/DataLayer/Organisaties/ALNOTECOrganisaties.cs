@@ -91,17 +91,12 @@ namespace RenbeZo.DataLayer.Organisaties
             if (pubOrgLogDatum == DateTime.MinValue) { pubOrgLogDatum = DateTime.Now; }
             pubOrgLastChangeDate = DateTime.Now;
             MySqlParameter[] Waarden = { new MySqlParameter("@ID", pubOrgID), new MySqlParameter("@Code", pubOrgCode), new MySqlParameter("@Naam", pubOrgNaam), new MySqlParameter("@Postcode", pubOrgBezoekPostcode), new MySqlParameter("@Straat", pubOrgBezoekStraat), new MySqlParameter("@Plaats", pubOrgBezoekPlaats), new MySqlParameter("@Actief", pubOrgActief), new MySqlParameter("@LastChangeDate", pubOrgLastChangeDate), new MySqlParameter("@LogDatum", pubOrgLogDatum), new MySqlParameter("@LogComputer", pubOrgLogComputer), new MySqlParameter("@LogGebruiker", pubOrgLogGebruiker), new MySqlParameter("@LogAantekening", pubOrgLogAantekening), new MySqlParameter("@LogProgramVersion", pubOrgLogProgramVersion) };
-            string Sql = pubOrgID == -1 ? "Insert into " + Tabel + " (OrgCode, OrgNaam, OrgBezoekPostcode, OrgBezoekStraat, OrgBezoekPlaats, OrgActief, OrgLastChangeDate, OrgLogDatum, OrgLogComputer, OrgLogGebruiker, OrgLogAantekening, OrgLogProgramVersion) values (@Code, @Naam, @Postcode, @Straat, @Plaats, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set OrgCode = @Code, OrgNaam = @Naam, OrgBezoekPostcode = @Postcode, OrgBezoekStraat = @Straat, OrgBezoekPlaats = @Plaats, OrgActief = @Actief, OrgLastChangeDate = @LastChangeDate, OrgLogDatum = @LogDatum, OrgLogComputer = @LogComputer, OrgLogGebruiker = @LogGebruiker, OrgLogAantekening = @LogAantekening, OrgLogProgramVersion = @LogProgramVersion where OrgID = @ID";
-            try
+            long? ID = await DataLayersUtil.BewaarSQL(pubOrgID == -1 ? "Insert into " + Tabel + " (OrgCode, OrgNaam, OrgBezoekPostcode, OrgBezoekStraat, OrgBezoekPlaats, OrgActief, OrgLastChangeDate, OrgLogDatum, OrgLogComputer, OrgLogGebruiker, OrgLogAantekening, OrgLogProgramVersion) values (@Code, @Naam, @Postcode, @Straat, @Plaats, @Actief, @LastChangeDate, @LogDatum, @LogComputer, @LogGebruiker, @LogAantekening, @LogProgramVersion)" : "Update " + Tabel + " set OrgCode = @Code, OrgNaam = @Naam, OrgBezoekPostcode = @Postcode, OrgBezoekStraat = @Straat, OrgBezoekPlaats = @Plaats, OrgActief = @Actief, OrgLastChangeDate = @LastChangeDate, OrgLogDatum = @LogDatum, OrgLogComputer = @LogComputer, OrgLogGebruiker = @LogGebruiker, OrgLogAantekening = @LogAantekening, OrgLogProgramVersion = @LogProgramVersion where OrgID = @ID", Waarden);
+            if (ID == null)
             {
-                long ID = await ZendatixMySql.RunSQLParametersAsync(Sql, Waarden);
-                if (pubOrgID == -1) { pubOrgID = (int)ID; }
-            }
-            catch (MySqlException)
-            {
-                DataLayersUtil.BewarenNietGelukt(Sql);
                 return false;
             }
+            if (pubOrgID == -1) { pubOrgID = (int)ID; }
             return true;
         }
     }
