@@ -174,6 +174,8 @@ namespace Tests
             Doel.CreateControl();
             Action Kijk = () =>
             {
+                // Een Kijk die nog in de rij stond toen de test hem opruimde, beantwoordt niets meer.
+                if (Doel.IsDisposed) { return; }
                 UIContext.Verwerk();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !Afgehandeld.Contains(f)).ToList())
                 {

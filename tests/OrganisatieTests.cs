@@ -111,6 +111,9 @@ namespace Tests
                     return true;
                 });
                 Hulp.Klik(frmMaint, "knBezoekPostcode");
+                // Na de dialoog zoekt het formulier nog organisaties met die postcode; een Bewaar die daarvoor al
+                // bewaart, laat die zoektocht de nieuwe vinden en sluit dan niet (de duplicatenlijst is modaal).
+                Hulp.Pomp(40);
                 Assert.Equal("Postcode 9999ZZ is onbekend", Hulp.Meldingen.Single());
                 Assert.True(BleefOpen);
                 Assert.Equal("Molenlaan", Hulp.Veld<TextBox>(frmMaint, "tbOrgBezoekStraat").Text);
