@@ -84,6 +84,20 @@ namespace RenteNix.DataLayer
             }
         }
 
+        /// <summary>
+        /// Leest de velden van het formulier in de datalayer, bewaart met SaveData en zet het resultaat (zoals een
+        /// nieuw ID) terug op het formulier; false als een van die stappen mislukt.
+        /// </summary>
+        public static async Task<bool> SaveDataFromForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer, Func<Task<bool>> SaveData)
+        {
+            if (dtFormulierVelden == null || !LoadPropertiesFromForm(Formulier, dtFormulierVelden, DataLayer) || !await SaveData())
+            {
+                return false;
+            }
+            WritePropertiesToForm(Formulier, dtFormulierVelden, DataLayer);
+            return true;
+        }
+
         public static bool WritePropertiesToForm(Form Formulier, DataTable dtFormulierVelden, object DataLayer)
         {
             return Kopieer(Formulier, dtFormulierVelden, DataLayer, true);

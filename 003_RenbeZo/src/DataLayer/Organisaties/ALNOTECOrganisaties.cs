@@ -66,19 +66,9 @@ namespace RenbeZo.DataLayer.Organisaties
             return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
         }
 
-        public async Task<bool> SaveDataFromForm(ZendatixForm Formulier)
+        public Task<bool> SaveDataFromForm(ZendatixForm Formulier)
         {
-            DataTable dtFormulierVelden = FormulierVelden(Formulier);
-            if (dtFormulierVelden == null || !DataLayersUtil.LoadPropertiesFromForm(Formulier, dtFormulierVelden, this))
-            {
-                return false;
-            }
-            if (!await SaveData())
-            {
-                return false;
-            }
-            DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
-            return true;
+            return DataLayersUtil.SaveDataFromForm(Formulier, FormulierVelden(Formulier), this, SaveData);
         }
 
         /// <summary>
