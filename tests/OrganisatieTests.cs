@@ -83,6 +83,32 @@ namespace Tests
         }
 
         [Fact]
+        public void NaarRechtsGeschovenLijstToontNaVerversZijnRegels()
+        {
+            Hulp.OpUI(() =>
+            {
+                VulOrganisaties();
+                using (FrmALNOTECOrganisatieSelect frm = new FrmALNOTECOrganisatieSelect())
+                {
+                    frm.Show();
+                    DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvSelect");
+                    Hulp.Veld<RadioButton>(frm, "rbAlles").Checked = true;
+                    Hulp.Klik(frm, "knZendatixVervers");
+                    Hulp.Wacht(() => dgv.Rows.Count == 3);
+                    // Als een klik op de half zichtbare laatste kolom: de grid schuift naar rechts.
+                    dgv.CurrentCell = dgv.Rows[0].Cells[dgv.Columns.Cast<DataGridViewColumn>().Last(k => k.Visible).Index];
+                    Hulp.Pomp();
+                    Assert.True(dgv.HorizontalScrollingOffset > 0);
+                    Hulp.Klik(frm, "knZendatixVervers");
+                    Hulp.Wacht(() => dgv.Rows.Count == 3);
+                    Hulp.Pomp();
+                    Assert.Empty(Hulp.Fouten);
+                    Assert.Equal(0, dgv.HorizontalScrollingOffset);
+                }
+            });
+        }
+
+        [Fact]
         public void NieuweOrganisatieKrijgtStraatEnPlaatsBijDePostcode()
         {
             Hulp.OpUI(() =>

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace RenteNix
@@ -83,6 +85,22 @@ namespace RenteNix
         public ZendatixDataGridView()
         {
             AutoGenerateColumns = false;
+            Columns.CollectionChanged += Columns_CollectionChanged;
+        }
+
+        /// <summary>
+        /// Mono's DataGridView houdt na Columns.Clear() de eerste getoonde kolom van een naar rechts geschoven grid vast
+        /// (first_col_index) en vraagt die kolom bij de volgende paint op. Zonder kolommen begint de grid weer links, als onder Windows.
+        /// </summary>
+        private void Columns_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            FieldInfo EersteKolom = typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (Columns.Count == 0 && EersteKolom != null)
+            {
+                EersteKolom.SetValue(this, 0);
+                HorizontalScrollingOffset = 0;
+                HorizontalScrollBar.Value = 0;
+            }
         }
 
         public bool ZendatixVeld { get; set; }
