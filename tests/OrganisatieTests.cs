@@ -92,6 +92,7 @@ namespace Tests
                 {
                     frm.Show();
                     DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvSelect");
+                    Hulp.Wacht(() => dgv.Rows.Count == 2);
                     Hulp.Veld<RadioButton>(frm, "rbAlles").Checked = true;
                     Hulp.Klik(frm, "knZendatixVervers");
                     Hulp.Wacht(() => dgv.Rows.Count == 3);
