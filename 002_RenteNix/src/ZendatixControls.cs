@@ -82,6 +82,11 @@ namespace RenteNix
     /// </summary>
     public class ZendatixDataGridView : DataGridView
     {
+        /// <summary>
+        /// Mono's eerste getoonde kolom; onder Windows bestaat het veld niet (null).
+        /// </summary>
+        private static readonly FieldInfo EersteKolom = typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic);
+
         public ZendatixDataGridView()
         {
             AutoGenerateColumns = false;
@@ -94,7 +99,6 @@ namespace RenteNix
         /// </summary>
         private void Columns_CollectionChanged(object sender, CollectionChangeEventArgs e)
         {
-            FieldInfo EersteKolom = typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic);
             if (Columns.Count == 0 && EersteKolom != null)
             {
                 EersteKolom.SetValue(this, 0);
