@@ -125,31 +125,39 @@ namespace Tests
                 ZendatixMySql.RunSQLAsync("Delete from ALNOTEC01CSVImport").Wait();
                 ZendatixMySql.RunSQLAsync("Insert into ALNOTEC01CSVImport (Naam) values ('oud')").Wait();
                 int ID = MaakMapping("CSVImport", ("Naam", "Naam", 0), ("Datum", "Datum", 10), ("Bedrag", "Bedrag", 20));
-                string Bestand = MaakCSV("Naam;Datum;Bedrag", "Jansen;10-05-2024;12,50", "Pietersen-van-der-Berg;;3");
+                string Bestand = MaakCSV("Naam;Datum;Bedrag", "Jansen;10-05-2024;12,50", "Pietersen-van-der-Berg;;3", "Overslaan-bij-de-import;;4");
+                int Overslaan = 0;
                 using (frmZendatixImportCSV2020 frm = Open())
                 {
                     LaadCSV(frm, Bestand);
                     ComboBox mcb = (ComboBox)frm.Controls["mcbImportMappings"];
                     mcb.SelectedValue = ID;
                     Assert.True(Hulp.Veld<Button>(frm, "knZendatixVervers").Enabled);
+                    // De log in de grid verandert niet wat Import inleest.
+                    Hulp.Klik(frm, "knInleesLog");
+                    Hulp.Wacht(() => Hulp.Veld<DataGridView>(frm, "dgvSelect").Columns.Contains("ImportActionFile"));
                     IDisposable tm = Hulp.BeantwoordDialogen(f =>
                     {
-                        f.Controls.OfType<TextBox>().Single().Text = "Pietersen";
-                        f.DialogResult = DialogResult.OK;
+                        TextBox tb = f.Controls.OfType<TextBox>().Single();
+                        // Enter zonder wijziging slaat de waarde over; een tweede vraag wordt geannuleerd.
+                        if (tb.Text.StartsWith("Overslaan")) { Overslaan++; }
+                        else { tb.Text = "Pietersen"; }
+                        f.DialogResult = Overslaan > 1 ? DialogResult.Cancel : DialogResult.OK;
                     });
                     Hulp.Klik(frm, "knZendatixVervers");
                     Hulp.Wacht(() => Hulp.Aantal("Select count(*) from ALNOTECccZendatixCSVImportActions where ImportActionMappingID = " + ID) == 1);
                     tm.Dispose();
                 }
                 Assert.StartsWith("Er zijn nog 1 regels niet ingelezen", Hulp.Meldingen.Single());
+                Assert.Equal(1, Overslaan);
                 DataTable dt = ZendatixMySql.dtAlgemeen("Select * from ALNOTEC01CSVImport order by Naam");
-                Assert.Equal(new object[] { "Jansen", "Pietersen" }, dt.Rows.Cast<DataRow>().Select(r => r["Naam"]));
-                Assert.Equal(new DateTime(2024, 5, 10), dt.Rows[0]["Datum"]);
-                Assert.Equal(12.50m, dt.Rows[0]["Bedrag"]);
-                Assert.Equal(DBNull.Value, dt.Rows[1]["Datum"]);
+                Assert.Equal(new object[] { "", "Jansen", "Pietersen" }, dt.Rows.Cast<DataRow>().Select(r => r["Naam"]));
+                Assert.Equal(new DateTime(2024, 5, 10), dt.Rows[1]["Datum"]);
+                Assert.Equal(12.50m, dt.Rows[1]["Bedrag"]);
+                Assert.Equal(DBNull.Value, dt.Rows[2]["Datum"]);
                 DataRow Actie = ZendatixMySql.dtAlgemeen("Select * from ALNOTECccZendatixCSVImportActions where ImportActionMappingID = " + ID).Rows[0];
                 Assert.Equal(Bestand, Actie["ImportActionFile"]);
-                Assert.Equal(2, Actie["ImportActionNumberRecords"]);
+                Assert.Equal(3, Actie["ImportActionNumberRecords"]);
                 Assert.Equal("tester", Actie["ImportActionUser"]);
                 Assert.Equal(Environment.MachineName, Actie["ImportActionComputer"]);
             });

@@ -163,7 +163,8 @@ namespace Tests
                 ZendatixMySql.RunSQLAsync("Drop table if exists ALNOTECccCSVTest").Wait();
                 ZendatixMySql.RunSQLAsync("Create table ALNOTECccCSVTest (naam varchar(50), datum date, aantal int)").Wait();
                 string Bestand = Path.GetTempFileName();
-                File.WriteAllLines(Bestand, new[] { "naam;datum;aantal;extra", "Jansen;2024-05-10;7;x", "De Vries;;;y" });
+                // De eerste kolom staat niet in de tabel; een apostrof blijft staan.
+                File.WriteAllLines(Bestand, new[] { "extra;naam;datum;aantal", "x;Jansen;2024-05-10;7", "y;O'Brien;;" });
                 using (FrmZendatixInlezenCSV frm = new FrmZendatixInlezenCSV())
                 {
                     frm.Show();
@@ -175,10 +176,11 @@ namespace Tests
                 }
                 Assert.Single(Hulp.Meldingen, m => m.StartsWith("Kolomnaam: extra"));
                 DataTable dt = ZendatixMySql.dtAlgemeen("Select * from ALNOTECccCSVTest order by naam");
-                Assert.Equal(new DateTime(2024, 5, 10), dt.Rows[1]["datum"]);
-                Assert.Equal(7, dt.Rows[1]["aantal"]);
-                Assert.Equal(DBNull.Value, dt.Rows[0]["datum"]);
-                Assert.Equal(0, dt.Rows[0]["aantal"]);
+                Assert.Equal(new object[] { "Jansen", "O'Brien" }, dt.Rows.Cast<DataRow>().Select(r => r["naam"]));
+                Assert.Equal(new DateTime(2024, 5, 10), dt.Rows[0]["datum"]);
+                Assert.Equal(7, dt.Rows[0]["aantal"]);
+                Assert.Equal(DBNull.Value, dt.Rows[1]["datum"]);
+                Assert.Equal(0, dt.Rows[1]["aantal"]);
             });
         }
     }
@@ -214,10 +216,12 @@ namespace Tests
                     Assert.Equal("10", Hulp.Veld<TextBox>(frm, "tbUIVolgorde").Text);
                     Assert.False(Hulp.Veld<CheckBox>(frm, "cbPrimary").Enabled);
 
+                    // Gesorteerd op naam staat TsCode op de tweede regel: DEL haalt die weg.
                     DataGridView dgv = Hulp.Veld<DataGridView>(frm, "dgvTabel");
+                    dgv.Sort(dgv.Columns["TabelVeldNaam"], System.ComponentModel.ListSortDirection.Ascending);
                     Hulp.Roep(dgv, "OnCellClick", new DataGridViewCellEventArgs(dgv.Columns["knDelete"].Index, 1));
                     Assert.Equal(8, frm.pubdtTabelVelden.Rows.Count);
-                    Assert.DoesNotContain(frm.pubdtTabelVelden.Rows.Cast<DataRow>(), r => r["TabelVeldNaam"].ToString() == "TsLogDatum");
+                    Assert.DoesNotContain(frm.pubdtTabelVelden.Rows.Cast<DataRow>(), r => r["TabelVeldNaam"].ToString() == "TsCode");
                 }
             });
         }

@@ -50,7 +50,7 @@ namespace RenteNix
         {
             // Reads and imports the cvs file based on the selected mapping into the import data layers
             // Data has to be cleaned first prior to posting to the actions table
-            if (dgvSelect.Rows.Count == 0)
+            if (dtImportCSV.Rows.Count == 0)
             {
                 MessageBox.Show("Laad eerst een CSV bestand met de knop CSV");
                 return;
@@ -74,8 +74,8 @@ namespace RenteNix
             string DataLayerImportMappingFields = "Select * from " + Program.ApplicatiePrefix + "ccZendatixCSVImportMappingFields where ImportMappingID = " + mcbImportMappings.SelectedValue.ToString();
             DataTable dtDataLayerImportMappingFields = ZendatixMySql.dtAlgemeen(DataLayerImportMappingFields);
 
-            // Import rows are the selected CSV rows from the grid
-            DataTable dtImportRows = (DataTable)dgvSelect.DataSource;
+            // Import rows are the rows of the loaded CSV file, also when the grid shows the log
+            DataTable dtImportRows = dtImportCSV;
 
             // The import table contains the data in the mapping table
             string ImportTable = Program.ApplicatiePrefix + Program.VestigingString + dtDataLayerImportMapping.Rows[0]["ImportMappingTable"].ToString();
@@ -133,7 +133,8 @@ namespace RenteNix
 
                             while (FieldValue.Length > maxLength)
                             {
-                                FieldValue = InputBox.Show("Veld " + FieldName + " in regel " + ImportRow.ToString() + " is ingevuld als \"" + FieldValue + "\", dat is langer (" + FieldValue.Length + " tekens) dan de maximale veldlengte van " + maxLength.ToString() + "\r\nPas dit aan of geef enter om over te slaan bij de import", "Te lange waarde", FieldValue).Text;
+                                string Antwoord = InputBox.Show("Veld " + FieldName + " in regel " + ImportRow.ToString() + " is ingevuld als \"" + FieldValue + "\", dat is langer (" + FieldValue.Length + " tekens) dan de maximale veldlengte van " + maxLength.ToString() + "\r\nPas dit aan of geef enter om over te slaan bij de import", "Te lange waarde", FieldValue).Text;
+                                FieldValue = Antwoord == FieldValue ? "" : Antwoord;                // Enter without a change skips the value
                             }
                             
                             dtImportCSV.Rows[ImportRow][FieldName] = FieldValue;

@@ -42,6 +42,7 @@ namespace RenteNix
             int ar = dtCSVTabel.Columns.Count;
             int ac = dtCSVgegevens.Columns.Count;
             System.Collections.ArrayList EersteVeldnaam = new System.Collections.ArrayList();
+            int NietIngelezen = 0;
             using (MySqlConnection conn = new MySqlConnection(Program.ConnectString))
             {
                 await conn.OpenAsync();
@@ -61,7 +62,7 @@ namespace RenteNix
                                 object ParWaarde;
                                 if (Veldsoort == "system.string")
                                 {
-                                    ParWaarde = dtCSVgegevens.Rows[i][Veldnaam].ToString().Replace("'", "-");
+                                    ParWaarde = dtCSVgegevens.Rows[i][Veldnaam].ToString();
                                 }
                                 else if (Veldsoort == "system.datetime")
                                 {
@@ -73,7 +74,7 @@ namespace RenteNix
                                     string iVal = dtCSVgegevens.Rows[i][Veldnaam].ToString();
                                     if (iVal == "") { ParWaarde = 0; } else ParWaarde = iVal;
                                 }
-                                if (j > 0)
+                                if (Val != "")
                                 {
                                     sql = sql + ", ";
                                     Val = Val + ", ";
@@ -106,11 +107,12 @@ namespace RenteNix
                         catch (MySqlException ex)
                         {
                             ZendatixMessageBoxNew.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
+                            NietIngelezen++;
                         }
                     }
                 }
             }
-            ZendatixMessageBoxNew.Show("Gegevens ingelezen in tabel " + Tabelnaam + "\r\nHernoem deze tabel zonodig naar productie", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
+            ZendatixMessageBoxNew.Show((NietIngelezen > 0 ? NietIngelezen + " van de " + dtCSVgegevens.Rows.Count + " regels niet ingelezen in tabel " : "Gegevens ingelezen in tabel ") + Tabelnaam + "\r\nHernoem deze tabel zonodig naar productie", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
         }
 
         private void knInlezen_Click(object sender, EventArgs e)
@@ -122,6 +124,7 @@ namespace RenteNix
             OpenFileDialog o = new OpenFileDialog();
             o.ShowDialog();
             if (o.FileName != "") {  tbCSVBestand.Text = o.FileName; }
+            o.Dispose();
                 
         }
     }

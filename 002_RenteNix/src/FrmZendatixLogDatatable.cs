@@ -66,6 +66,7 @@ namespace RenteNix
                 ZendatixMarkDown.FrmMarkDownPreview frm = new ZendatixMarkDown.FrmMarkDownPreview();
                 frm.wbPreview.DocumentText = HTML;
                 frm.ShowDialog();
+                frm.Dispose();
 
             }
         }

@@ -307,7 +307,7 @@ namespace RenteNix
             {
                 DataTable dt = (DataTable)(dgvTabel.DataSource);
                 // This removes the row from the DataTable outright rather than marking it deleted.
-                dt.Rows.RemoveAt(i);
+                dt.Rows.Remove(((DataRowView)dgvTabel.Rows[i].DataBoundItem).Row);                        // the clicked row, also when the grid is sorted
                 dgvTabel.DataSource = dt;
             }
         }
