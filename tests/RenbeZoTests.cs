@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RenbeZo;
 using RenbeZo.DataLayer;
@@ -145,6 +146,79 @@ namespace Tests
                 }
                 DataTable dt = ZendatixMySql.dtAlgemeen("Select * from MA01" + Tabel + " order by " + Prefix + "Code");
                 Assert.Equal(new[] { "Aa gewijzigd", "Bee", "Cee" }, dt.Rows.Cast<DataRow>().Select(r => r[Prefix + "Naam"].ToString()));
+            });
+        }
+
+        public static TheoryData<Type, Type, string, string> DataLayers = new TheoryData<Type, Type, string, string>
+        {
+            { typeof(RenbeZo.DataLayer.FenSector.ALNOTECFenSector), typeof(FrmALNOTECFenSectorMaint), "ALNOTECFenSector", "FenSector" },
+            { typeof(RenbeZo.DataLayer.FenLaboratorium.ALNOTECFenLaboratorium), typeof(FrmALNOTECFenLaboratoriumMaint), "ALNOTECFenLaboratorium", "FenLaboratorium" },
+            { typeof(RenbeZo.DataLayer.SubGroepTypes.ALNOTECSubgroepTypes), typeof(FrmALNOTECSubGroepTypeMaint), "ALNOTECSubgroepTypes", "SubgroepType" },
+        };
+
+        private static T Voer<T>(object DataLayer, string Methode, params object[] Args)
+        {
+            object Uitkomst = DataLayer.GetType().GetMethod(Methode, Args.Select(a => a is Form ? typeof(ZendatixForm) : a.GetType()).ToArray()).Invoke(DataLayer, Args);
+            if (!(Uitkomst is System.Threading.Tasks.Task<T> t)) { return (T)Uitkomst; }
+            Hulp.Wacht(() => t.IsCompleted);
+            return t.Result;
+        }
+
+        [Theory]
+        [MemberData(nameof(DataLayers))]
+        public void DatalayerLaadtAlleenEenBestaandeRegelNaarHetFormulier(Type DataLayer, Type Onderhoud, string Tabel, string Prefix)
+        {
+            Hulp.OpUI(() =>
+            {
+                Aanloggen();
+                VulTabel(Tabel, Prefix);
+                int IDA = Hulp.Aantal("Select " + Prefix + "ID from MA01" + Tabel + " where " + Prefix + "Code = 'A'");
+                int IDB = Hulp.Aantal("Select " + Prefix + "ID from MA01" + Tabel + " where " + Prefix + "Code = 'B'");
+                using (ZendatixForm frmMaint = (ZendatixForm)Activator.CreateInstance(Onderhoud))
+                using (ZendatixForm frmLeeg = new ZendatixForm { Name = "FrmZonderVelden" })
+                {
+                    TextBox tbCode = Hulp.Veld<TextBox>(frmMaint, "tb" + Prefix + "Code");
+                    object dl = Activator.CreateInstance(DataLayer);
+                    Assert.True(Voer<bool>(dl, "LaadDataToForm", frmMaint, IDA));
+                    Assert.Equal("A", tbCode.Text);
+                    // Een ID dat niet (meer) bestaat laadt niets en laat het formulier staan.
+                    Assert.False(Voer<bool>(dl, "LaadDataToForm", frmMaint, 99999));
+                    Assert.Equal("A", tbCode.Text);
+                    // De synchrone lader zet de gegevens van het gegeven dossier op het formulier.
+                    object Dossier = Activator.CreateInstance(DataLayer);
+                    DataLayer.GetProperty("pub" + Prefix + "ID").SetValue(Dossier, IDB);
+                    Assert.True(Voer<bool>(dl, "LaadDataToFormSync", Dossier, frmMaint));
+                    Assert.Equal("B", tbCode.Text);
+                    // Een formulier zonder velden blijft false geven, ook de tweede keer.
+                    object Leeg = Activator.CreateInstance(DataLayer);
+                    Assert.False(Voer<bool>(Leeg, "LaadDataToFormSync", Leeg, frmLeeg));
+                    Assert.False(Voer<bool>(Leeg, "LaadDataToFormSync", Leeg, frmLeeg));
+                    Assert.Equal(3, Voer<DataTable>(dl, "DataLayerDataTable").Rows.Count);
+                }
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(DataLayers))]
+        public void DatalayerBewaartEenNieuweRegelEnMeldtEenMisluktBewaren(Type DataLayer, Type Onderhoud, string Tabel, string Prefix)
+        {
+            Hulp.OpUI(() =>
+            {
+                Aanloggen();
+                VulTabel(Tabel, Prefix);
+                PropertyInfo piActief = DataLayer.GetProperty("dt" + Tabel + "Actief");
+                piActief.SetValue(null, new DataTable());
+                Assert.Equal(2, ((DataTable)piActief.GetValue(null)).Rows.Count);
+                object Nieuw = Activator.CreateInstance(DataLayer);
+                DataLayer.GetProperty("pub" + Prefix + "Code").SetValue(Nieuw, "N");
+                Assert.True(Voer<bool>(Nieuw, "SaveData"));
+                Assert.Equal(1, Hulp.Aantal("Select count(*) from MA01" + Tabel + " where " + Prefix + "Code = 'N'"));
+                Assert.Contains(((DataTable)piActief.GetValue(null)).Rows.Cast<DataRow>(), r => r[Prefix + "Code"].ToString() == "N");
+                // Een vestiging zonder tabel: het bewaren mislukt en zegt dat.
+                RenbeZo.Program.VestigingString = RenteNix.Program.VestigingString = "99";
+                Assert.False(Voer<bool>(Activator.CreateInstance(DataLayer), "SaveData"));
+                RenbeZo.Program.VestigingString = RenteNix.Program.VestigingString = "01";
+                Assert.Contains(Hulp.Meldingen, m => m.Contains("bewaren niet gelukt") || m.StartsWith("Onjuiste SQL"));
             });
         }
 

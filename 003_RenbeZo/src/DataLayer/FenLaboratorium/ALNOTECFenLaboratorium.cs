@@ -79,8 +79,8 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
       }
       set { _dtALNOTECFenLaboratorium = value; }
     }
-    private bool LaadDataGeneratedSync() { if (pubFenLaboratoriumID == -1) { if (Program.ZendatixMedewerker && !pubNewALNOTECFenLaboratorium) { _ = ZendatixMessageBoxNew.Show("pubFenLaboratoriumID is niet gezet, data niet geladen", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } DataRow[] dr = pubdtALNOTECFenLaboratorium.Select("FenLaboratoriumID = " + pubFenLaboratoriumID); DataTable dt = new DataTable(); if (dr.GetUpperBound(0) != -1) { dt = dr.CopyToDataTable(); } if (pubdtALNOTECFenLaboratorium.Rows.Count == 0) { if (Program.ZendatixMedewerker) { _ = ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor FenLaboratoriumID " + pubFenLaboratoriumID, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } LaadDataRegels(dt); return true; }
-    private async Task<bool> LaadDataGenerated() { await Task.Delay(1); if (pubFenLaboratoriumID == -1) { if (Program.ZendatixMedewerker && !pubNewALNOTECFenLaboratorium) { _ = ZendatixMessageBoxNew.Show("pubFenLaboratoriumID is niet gezet, data niet geladen", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } DataRow[] dr = pubdtALNOTECFenLaboratorium.Select("FenLaboratoriumID = " + pubFenLaboratoriumID); DataTable dt = new DataTable(); if (dr.GetUpperBound(0) != -1) { dt = dr.CopyToDataTable(); } if (pubdtALNOTECFenLaboratorium.Rows.Count == 0) { if (Program.ZendatixMedewerker) { _ = ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor FenLaboratoriumID " + pubFenLaboratoriumID, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } LaadDataRegels(dt); return true; }
+    private bool LaadDataGeneratedSync() { if (pubFenLaboratoriumID == -1) { if (Program.ZendatixMedewerker && !pubNewALNOTECFenLaboratorium) { _ = ZendatixMessageBoxNew.Show("pubFenLaboratoriumID is niet gezet, data niet geladen", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } DataRow[] dr = pubdtALNOTECFenLaboratorium.Select("FenLaboratoriumID = " + pubFenLaboratoriumID); DataTable dt = new DataTable(); if (dr.GetUpperBound(0) != -1) { dt = dr.CopyToDataTable(); } if (dt.Rows.Count == 0) { if (Program.ZendatixMedewerker) { _ = ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor FenLaboratoriumID " + pubFenLaboratoriumID, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } LaadDataRegels(dt); return true; }
+    private async Task<bool> LaadDataGenerated() { await Task.Delay(1); if (pubFenLaboratoriumID == -1) { if (Program.ZendatixMedewerker && !pubNewALNOTECFenLaboratorium) { _ = ZendatixMessageBoxNew.Show("pubFenLaboratoriumID is niet gezet, data niet geladen", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } DataRow[] dr = pubdtALNOTECFenLaboratorium.Select("FenLaboratoriumID = " + pubFenLaboratoriumID); DataTable dt = new DataTable(); if (dr.GetUpperBound(0) != -1) { dt = dr.CopyToDataTable(); } if (dt.Rows.Count == 0) { if (Program.ZendatixMedewerker) { _ = ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor FenLaboratoriumID " + pubFenLaboratoriumID, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } return false; } LaadDataRegels(dt); return true; }
     private void LaadDataRegels(DataTable pubdtALNOTECFenLaboratorium) {
       try {
         pubFenLaboratoriumActief = false;
@@ -129,12 +129,12 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
       } catch { }
     }
     public bool pubNewALNOTECFenLaboratorium;
-    private async Task<bool> LaadDataToFormGenerated(ZendatixForm Formulier, int RegelNummer) { pubFenLaboratoriumID = RegelNummer; _ = await LaadData(); DataTable dtFormulierVeld = FormulierVelden(Formulier); if (dtFormulierVeld == null) { return false; } if (dtFormulierVeld.Rows.Count == 0) { _ = ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Zendatix Consultancy", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); return false; } return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVeld, this); }
+    private async Task<bool> LaadDataToFormGenerated(ZendatixForm Formulier, int RegelNummer) { pubFenLaboratoriumID = RegelNummer; if (!await LaadData()) { return false; } DataTable dtFormulierVeld = FormulierVelden(Formulier); if (dtFormulierVeld == null) { return false; } if (dtFormulierVeld.Rows.Count == 0) { _ = ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Zendatix Consultancy", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); return false; } return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVeld, this); }
     public async Task<DataTable> DataLayerDataTable() {
       return await ZendatixMySql.dtAlgemeenAsync("Select * from MA" + Program.VestigingString + "ALNOTECFenLaboratorium", "", "Terug", false);
     }
     private async Task<bool> SaveDataFromFormGenerated(ZendatixForm frmFormulier) { DataTable dtFormulierVeld = FormulierVelden(frmFormulier); if (dtFormulierVeld == null) { return false; } if (!DataLayersUtil.LoadPropertiesFromForm(frmFormulier, dtFormulierVeld, this)) { return false; } bool BewarenGelukt = false; try { BewarenGelukt = await SaveData(); } catch { } try { _ = DataLayersUtil.WritePropertiesToForm(frmFormulier, dtFormulierVeld, this); } catch { } return BewarenGelukt; }
-    private int prvFenLaboratoriumID;
+    private int prvFenLaboratoriumID = -1;
     private DateTime prvFenLaboratoriumLastChangeDate;
     private DateTime prvFenLaboratoriumLogDatum;
     private static string SqlTekst(string waarde) {
@@ -175,8 +175,10 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
         if (Program.ZendatixMedewerker) { _ = ZendatixMessageBoxNew.Show("Onjuiste SQL: " + sqlInsert, "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a"); } else {
           _ = ZendatixMessageBoxNew.Show("Waarschuw Zendatix Consultancy, bewaren niet gelukt (onjuiste sql instructie)", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "",  "n/a");
         }
+        return false;
       }
       _dtALNOTECFenLaboratorium = new DataTable();
+      _dtALNOTECFenLaboratoriumActief = new DataTable();
       return true;
     }
     static DataTable _dtALNOTECFenLaboratorium = new DataTable();
@@ -230,11 +232,11 @@ namespace RenbeZo.DataLayer.FenLaboratorium {
     }
     private bool LaadDataToFormSync(ZendatixForm Formulier) { return LaadDataToFormSync(this, Formulier); }
     public bool LaadDataToFormSync(ALNOTECFenLaboratorium ALNOTECFenLaboratoriumDossier, ZendatixForm Formulier) {
-      if (dtFormulierVelden.Rows.Count == 0) {
+      if (dtFormulierVelden == null || dtFormulierVelden.Rows.Count == 0) {
         dtFormulierVelden = FormulierVelden(Formulier);
       }
       ALNOTECFenLaboratoriumDossier.LaadDataGeneratedSync();
-      return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
+      return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, ALNOTECFenLaboratoriumDossier);
     }
     private DataTable pubdtFormulierVelden = new DataTable();
     private bool prvFenLaboratoriumActief = true;

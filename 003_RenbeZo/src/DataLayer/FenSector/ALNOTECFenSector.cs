@@ -44,7 +44,7 @@ namespace RenbeZo.DataLayer.FenSector
         public string pubSQLFenSectorCode { get; set; }
 
         //...........................................................
-        private int prvFenSectorID;
+        private int prvFenSectorID = -1;
         public int pubFenSectorID
         {
             get { return prvFenSectorID; }
@@ -179,7 +179,7 @@ namespace RenbeZo.DataLayer.FenSector
             {
                 dtTmp = foundRows.CopyToDataTable();
             }
-            if (pubdtALNOTECFenSector.Rows.Count == 0)
+            if (dtTmp.Rows.Count == 0)
             {
                 if (RenteNix.Program.ZendatixMedewerker)
                 {
@@ -217,7 +217,7 @@ namespace RenbeZo.DataLayer.FenSector
             {
                 dtTmp = foundRows.CopyToDataTable();
             }
-            if (pubdtALNOTECFenSector.Rows.Count == 0)
+            if (dtTmp.Rows.Count == 0)
             {
                 if (RenteNix.Program.ZendatixMedewerker)
                 {
@@ -322,7 +322,10 @@ namespace RenbeZo.DataLayer.FenSector
         private async Task<bool> LaadDataToFormGenerated(ZendatixForm Formulier,int RegelNummer)
         {
             pubFenSectorID = RegelNummer;
-            await LaadData();
+            if (!await LaadData())
+            {
+                return false;
+            }
             DataTable pubFormulierVelden = FormulierVelden(Formulier);
             if (pubFormulierVelden == null)
             {
@@ -339,7 +342,7 @@ namespace RenbeZo.DataLayer.FenSector
         #region Methoden SaveDataFromForm, bijbehorend bij SaveData
         public async Task<DataTable> DataLayerDataTable()
             {
-            return await RenteNix.ZendatixMySql.dtAlgemeenAsync("Select * from MA" + RenteNix.Program.VestigingString + "" + "TabelNaamSelected" + " + ", "", "Terug", false);
+            return await RenteNix.ZendatixMySql.dtAlgemeenAsync("Select * from MA" + RenteNix.Program.VestigingString + "" + "ALNOTECFenSector", "", "Terug", false);
             }
         private async Task<bool> SaveDataFromFormGenerated(ZendatixForm frmFormulier)
         {
@@ -397,8 +400,10 @@ namespace RenbeZo.DataLayer.FenSector
                 {
                     RenteNix.ZendatixMessageBoxNew.Show("Waarschuw Voorbeeldbureau, bewaren niet gelukt (onjuiste sql instructie)","",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.None);
                 };
+                return false;
             };
             _dtALNOTECFenSector = new System.Data.DataTable();
+            _dtALNOTECFenSectorActief = new System.Data.DataTable();
             return true;
         }
         #endregion
@@ -471,12 +476,12 @@ namespace RenbeZo.DataLayer.FenSector
             }
         public bool LaadDataToFormSync(ALNOTECFenSector ALNOTECFenSectorDossier, ZendatixForm Formulier)
             {
-            if (dtFormulierVelden.Rows.Count == 0)
+            if (dtFormulierVelden == null || dtFormulierVelden.Rows.Count == 0)
                 {
                 dtFormulierVelden = FormulierVelden(Formulier);
                 }
             ALNOTECFenSectorDossier.LaadDataGeneratedSync();
-            return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
+            return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, ALNOTECFenSectorDossier);
             }
         #endregion
     };

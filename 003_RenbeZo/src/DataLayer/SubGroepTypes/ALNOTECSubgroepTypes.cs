@@ -10,7 +10,7 @@ namespace RenbeZo.DataLayer.SubGroepTypes
     public class ALNOTECSubgroepTypes
     {
          public bool pubNewALNOTECSubgroepTypes=false;
-         private int prvSubgroepTypeID = 0;
+         private int prvSubgroepTypeID = -1;
          private System.DateTime prvSubgroepTypeLastChangeDate = default(System.DateTime);
          private System.DateTime prvSubgroepTypeLogDatum = default(System.DateTime);
          public System.Data.DataTable FormulierVelden(RenteNix.ZendatixForm Formulier)
@@ -168,7 +168,7 @@ namespace RenbeZo.DataLayer.SubGroepTypes
              {
                  dtnewdtALNOTECSubgroepTypes = FoundRows.CopyToDataTable();
              }
-             if (pubdtALNOTECSubgroepTypes.Rows.Count == 0) { if (RenteNix.Program.ZendatixMedewerker) ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor SubgroepTypeID " + pubSubgroepTypeID, "", MessageBoxButtons.OK); return false; }
+             if (dtnewdtALNOTECSubgroepTypes.Rows.Count == 0) { if (RenteNix.Program.ZendatixMedewerker) ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor SubgroepTypeID " + pubSubgroepTypeID, "", MessageBoxButtons.OK); return false; }
              LaadDataRegels(dtnewdtALNOTECSubgroepTypes);
     
              return true;
@@ -187,7 +187,7 @@ namespace RenbeZo.DataLayer.SubGroepTypes
              {
                  dtnewdtALNOTECSubgroepTypes = FoundRows.CopyToDataTable();
              }
-             if (pubdtALNOTECSubgroepTypes.Rows.Count == 0) { if (RenteNix.Program.ZendatixMedewerker) ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor SubgroepTypeID " + pubSubgroepTypeID, "", MessageBoxButtons.OK); return false; }
+             if (dtnewdtALNOTECSubgroepTypes.Rows.Count == 0) { if (RenteNix.Program.ZendatixMedewerker) ZendatixMessageBoxNew.Show("Geen gegevens aangetroffen voor SubgroepTypeID " + pubSubgroepTypeID, "", MessageBoxButtons.OK); return false; }
              LaadDataRegels(dtnewdtALNOTECSubgroepTypes);
                 return true;
          }
@@ -248,7 +248,8 @@ namespace RenbeZo.DataLayer.SubGroepTypes
         
          private async Task<bool> LaadDataToFormGenerated(RenteNix.ZendatixForm Formulier, int RegelNummer) {
              pubSubgroepTypeID = RegelNummer;
-             await LaadData();
+             if (!await LaadData())
+                 return false;
              var dtFormulierVelden = FormulierVelden(Formulier);
              if (dtFormulierVelden == null)
                  return false;
@@ -298,8 +299,10 @@ namespace RenbeZo.DataLayer.SubGroepTypes
                      ZendatixMessageBoxNew.Show("Onjuiste SQL: " + sqlInsert, "", MessageBoxButtons.OK);
                  else
                      ZendatixMessageBoxNew.Show("Waarschuw Voorbeeld Support, bewaren niet gelukt (onjuiste sql instructie)", "", MessageBoxButtons.OK);
+                 return false;
              }
              _dtALNOTECSubgroepTypes = new System.Data.DataTable();
+             _dtALNOTECSubgroepTypesActief = new System.Data.DataTable();
              
               return true;
          }
@@ -342,11 +345,11 @@ namespace RenbeZo.DataLayer.SubGroepTypes
          public bool LaadDataToFormSync(ALNOTECSubgroepTypes ALNOTECSubgroepTypesDossier, ZendatixForm Formulier)
          {
              //Wellicht is eerst een keer FormulierVelden(Formulier) nodig om dtFormulierVelden te vullen, doe dat als dtFormulierVelden nog helemaal leeg is;
-             if (dtFormulierVelden.Rows.Count == 0)
+             if (dtFormulierVelden == null || dtFormulierVelden.Rows.Count == 0)
                  dtFormulierVelden = FormulierVelden(Formulier);
              ALNOTECSubgroepTypesDossier.LaadDataGeneratedSync();
     
-             return RenteNix.DataLayer.DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, this);
+             return RenteNix.DataLayer.DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVelden, ALNOTECSubgroepTypesDossier);
          }
          private static System.Data.DataTable _dtALNOTECSubgroepTypes = new System.Data.DataTable();
          private static System.Data.DataTable _dtALNOTECSubgroepTypesActief = new System.Data.DataTable();
