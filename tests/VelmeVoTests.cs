@@ -104,6 +104,17 @@ namespace Tests
                     Assert.False((bool)dt.Rows[0]["Bewaren"]);
                     Assert.Equal("nieuw@devries.example", dt.Rows[1]["EmailFactuur"]);
                     Assert.Equal("nieuw@devries.example", dt.Rows[1]["EmailAanmaning"]);
+
+                    // Nu beide adressen gevuld zijn, markeert een ander zakelijk adres de regel nog; net als een
+                    // gewijzigd aanmaningsadres alleen.
+                    Typ(dgv, 0, "Mail_Bus", "winkel@bakkerij.example");
+                    Typ(dgv, 1, "EmailAanmaning", "herinnering@devries.example");
+                    Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["cbBewaren"].Value));
+                    Hulp.Klik(frm, "knBewaarLocal");
+                    Hulp.Klik(frm, "knDebiteurenLocal");
+                    dt = (DataTable)dgv.DataSource;
+                    Assert.Equal("winkel@bakkerij.example", dt.Rows[0]["Mail_Bus"]);
+                    Assert.Equal("herinnering@devries.example", dt.Rows[1]["EmailAanmaning"]);
                 }
             });
         }

@@ -80,7 +80,11 @@ namespace VelmeVo
         protected override void Nieuw()
         {
             FrmAVAanlog frmAvAanlog = new FrmAVAanlog();
-            frmAvAanlog.ShowDialog();
+            bool Aangelogd = frmAvAanlog.ShowDialog() == DialogResult.OK;
+            frmAvAanlog.Dispose();
+            // A closed dialog opens no session.
+            if (!Aangelogd)
+                return;
             Program.AVGebruiker = frmAvAanlog.pubAVGebruiker;
             Program.AVWachtwoord = frmAvAanlog.pubAVWachtwoord;
             // Credentials stay in Program statics for later AccountView calls.
@@ -127,6 +131,7 @@ namespace VelmeVo
                 ((Control)this.tbFormulierNaam).Visible = true;
                 ((Control)this.tbFormulierNaam).Text = "Administratiecode";
                 ((Control)this.tbFormulierNaam).Select();
+                ((Control)this.tbFormulierNaam).Leave -= new EventHandler(this.TbFormulierNaam_Leave);
                 ((Control)this.tbFormulierNaam).Leave += new EventHandler(this.TbFormulierNaam_Leave);
                 ((Control)this.knZendatixNieuw).BackColor = Color.Green;
             }

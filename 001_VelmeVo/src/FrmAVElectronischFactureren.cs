@@ -61,10 +61,14 @@ namespace VelmeVo
                 // typed text is read from EditedFormattedValue rather than Value.
                 var neiuw = dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].EditedFormattedValue.ToString().Trim();
                 // A business address counts only when it is longer than two characters and
-                // contains '@'. It then fills whichever of the invoice and reminder addresses is
-                // still empty.
+                // contains '@'. A changed address marks the row; it then fills whichever of the
+                // invoice and reminder addresses is still empty.
                 if (neiuw.Length > 2 && neiuw.IndexOf('@') > -1)
                 {
+                    if (neiuw != dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value.ToString().Trim())
+                    {
+                        ZetRegelOpBewaren(e.RowIndex);
+                    }
                     dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value = neiuw;
                     if (dgvSelect.Rows[e.RowIndex].Cells["EmailFactuur"].Value.ToString() == "")
                     {
@@ -103,6 +107,14 @@ namespace VelmeVo
                         dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].Value = nieuwEmailFactuur;
                     }
                 }
+            }
+
+            // A changed reminder address alone marks the row as well.
+            if (kolomnaam == "EmailAanmaning" &&
+                dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].EditedFormattedValue.ToString().Trim() !=
+                dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].Value.ToString().Trim())
+            {
+                ZetRegelOpBewaren(e.RowIndex);
             }
         }
 
@@ -172,6 +184,7 @@ namespace VelmeVo
                 if (!Convert.ToBoolean(admin))
                 {
                     ZendatixMessageBoxNew.Show("Openen administratie niet gelukt\r\n");
+                    Program.oAV.AvLogout(Program.AV);
                     return;
                 }
             }
