@@ -11,8 +11,12 @@ public class DualListComponent : Component
         get { return _actionButton; }
         set
         {
-            // Each assignment subscribes the handler again and never unsubscribes the previous
-            // button, so reassigning one button makes a click move several items.
+            // The previous button lets go of the handler, so one click moves one item and an old
+            // button moves none.
+            if (_actionButton != null)
+            {
+                _actionButton.Click -= ActionButton_Click;
+            }
             _actionButton = value;
             if (_actionButton != null)
             {
