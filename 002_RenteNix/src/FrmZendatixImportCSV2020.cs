@@ -13,10 +13,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static RenteNix.CSV2020.clConversions;
-using Control = System.Windows.Forms.Control;
-using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;
-using MessageBox = System.Windows.Forms.MessageBox;
-using Size = System.Drawing.Size;
 
 namespace RenteNix
 {
@@ -74,9 +70,6 @@ namespace RenteNix
             string DataLayerImportMappingFields = "Select * from " + Program.ApplicatiePrefix + "ccZendatixCSVImportMappingFields where ImportMappingID = " + mcbImportMappings.SelectedValue.ToString();
             DataTable dtDataLayerImportMappingFields = ZendatixMySql.dtAlgemeen(DataLayerImportMappingFields);
 
-            // Import rows are the rows of the loaded CSV file, also when the grid shows the log
-            DataTable dtImportRows = dtImportCSV;
-
             // The import table contains the data in the mapping table
             string ImportTable = Program.ApplicatiePrefix + Program.VestigingString + dtDataLayerImportMapping.Rows[0]["ImportMappingTable"].ToString();
 
@@ -105,7 +98,7 @@ namespace RenteNix
 
 
             // Loop through all import rows in the CSV file (in the import data layer)
-            for (int ImportRow = 0; ImportRow < dtImportRows.Rows.Count; ImportRow++)
+            for (int ImportRow = 0; ImportRow < dtImportCSV.Rows.Count; ImportRow++)
             {
                 // Loop through all import fields in the mapping table
                 for (int ImportField = 0; ImportField < dtDataLayerImportMappingFields.Rows.Count; ImportField++)
@@ -165,7 +158,7 @@ namespace RenteNix
                         InsertStr += dtDataLayerImportMappingFields.Rows[cnt]["ImportMappingFieldTable"].ToString() + ", ";
 
                         // First remove all non-readable characters in the field value
-                        string ValString = System.Text.RegularExpressions.Regex.Replace(dtImportRows.Rows[ImportRow][dtDataLayerImportMappingFields.Rows[cnt]["ImportMappingFieldCSV"].ToString()].ToString(), @"\p{C}+", string.Empty);
+                        string ValString = System.Text.RegularExpressions.Regex.Replace(dtImportCSV.Rows[ImportRow][dtDataLayerImportMappingFields.Rows[cnt]["ImportMappingFieldCSV"].ToString()].ToString(), @"\p{C}+", string.Empty);
 
                         switch (Convert.ToInt32(dtDataLayerImportMappingFields.Rows[cnt]["ImportMappingFieldConversion"]))
                         {
@@ -201,7 +194,7 @@ namespace RenteNix
             }
 
             // Add a record for this import action to the Actions table
-            await ZendatixMySql.RunSQLAsync("Insert into " + Program.ApplicatiePrefix + "ccZendatixCSVImportActions (ImportActionTable, ImportActionMappingID, ImportActionNumberRecords, ImportActionNumberErrors, ImportActionDate, ImportActionUser, ImportActionComputer, ImportActionVestiging, ImportActionFile ) values ('" + ImportTable + "', " + mcbImportMappings.SelectedValue.ToString() + ", " + dtImportRows.Rows.Count.ToString() + ", " + NumberErrors.ToString() + ", " + ZendatixMySql.MaakMySqlDatumTijd(DateTime.Now, true) + ", '" + MySqlHelper.EscapeString(Program.Gebruiker) + "', '" + System.Environment.MachineName + "', " + Program.Vestiging.ToString() + ", \"" + MySqlHelper.EscapeString(CSVFileToImport.Replace('\\','/')) + "\")");
+            await ZendatixMySql.RunSQLAsync("Insert into " + Program.ApplicatiePrefix + "ccZendatixCSVImportActions (ImportActionTable, ImportActionMappingID, ImportActionNumberRecords, ImportActionNumberErrors, ImportActionDate, ImportActionUser, ImportActionComputer, ImportActionVestiging, ImportActionFile ) values ('" + ImportTable + "', " + mcbImportMappings.SelectedValue.ToString() + ", " + dtImportCSV.Rows.Count.ToString() + ", " + NumberErrors.ToString() + ", " + ZendatixMySql.MaakMySqlDatumTijd(DateTime.Now, true) + ", '" + MySqlHelper.EscapeString(Program.Gebruiker) + "', '" + System.Environment.MachineName + "', " + Program.Vestiging.ToString() + ", \"" + MySqlHelper.EscapeString(CSVFileToImport.Replace('\\','/')) + "\")");
             this.Cursor = System.Windows.Forms.Cursors.Default;
             knZendatixVervers.BackColor = System.Drawing.Color.LightGreen;
         }
@@ -439,11 +432,11 @@ namespace RenteNix
             string DataLayerImportMappingFields = "Select * from " + Program.ApplicatiePrefix + Program.VestigingString + "ccZendatixCSVImportMappingFields where ImportMappingID = " + mcbImportMappings.SelectedValue.ToString();
             DataTable dtDataLayerImportMappingFields = await ZendatixMySql.dtAlgemeenAsync(DataLayerImportMappingFields);
 
-            DataTable dtTest = (DataTable)dgvSelect.DataSource;
+            DataTable dtGridRows = (DataTable)dgvSelect.DataSource;
 
             // Build the mysql-import statement
 
-            for (int cntR = 0; cntR < dtTest.Rows.Count; cntR++)
+            for (int cntR = 0; cntR < dtGridRows.Rows.Count; cntR++)
             {
                 string InsertStr = "Insert into " + ImportTable + "(";
                 string InsertStrVals = ") values (";
@@ -457,7 +450,7 @@ namespace RenteNix
 
                     //values
                     string CSVColumnName = "\"" + dtDataLayerImportMappingFields.Rows[cntC]["ImportMappingFieldCSV"].ToString() + "\"";
-                    InsertStrVals += dtTest.Rows[cntR][CSVColumnName].ToString() + ", ";
+                    InsertStrVals += dtGridRows.Rows[cntR][CSVColumnName].ToString() + ", ";
                 }
             }
         }
