@@ -39,9 +39,7 @@ namespace RenteNix
             }
             await ZendatixMySql.RunSQLAsync(sqlLegen, "", true, true, "Aanroepende functie niet ingesteld");
             DataTable dtCSVTabel = await ZendatixMySql.dtAlgemeenAsync("Select * from " + Tabelnaam, Program.ConnectString, "Terug", false);
-            int ar = dtCSVTabel.Columns.Count;
-            int ac = dtCSVgegevens.Columns.Count;
-            System.Collections.ArrayList EersteVeldnaam = new System.Collections.ArrayList();
+            System.Collections.ArrayList GemeldeVeldnamen = new System.Collections.ArrayList();
             int NietIngelezen = 0;
             using (MySqlConnection conn = new MySqlConnection(Program.ConnectString))
             {
@@ -54,7 +52,7 @@ namespace RenteNix
                         string Val = "";
                         for (int j = 0; j < dtCSVgegevens.Columns.Count; j++)
                         {
-                            string Veldnaam = dtCSVgegevens.Columns[j].ColumnName.ToString().Replace("-", "_");
+                            string Veldnaam = dtCSVgegevens.Columns[j].ColumnName.Replace("-", "_");
                             try
                             {
                                 string Veldsoort = dtCSVTabel.Columns[Veldnaam].DataType.ToString().ToLower();
@@ -87,14 +85,14 @@ namespace RenteNix
                             catch
                             {
                                 bool AlGemeld = false;
-                                for (int k = 0; k < EersteVeldnaam.Count; k++) {if (EersteVeldnaam[k].ToString() == Veldnaam) AlGemeld = true; }
+                                for (int k = 0; k < GemeldeVeldnamen.Count; k++) {if (GemeldeVeldnamen[k].ToString() == Veldnaam) AlGemeld = true; }
                                 if (!AlGemeld)
                                 {
                                     if (ZendatixMessageBoxNew.Show("Kolomnaam: " + Veldnaam + " is niet aangetroffen in de doeltabel, doorgaan ?", "Kolomnaam", MessageBoxButtons.YesNo, MessageBoxIcon.None, true, "", "n/a") != System.Windows.Forms.DialogResult.Yes)
                                     {
                                         return;
                                     }
-                                    EersteVeldnaam.Add(Veldnaam);
+                                    GemeldeVeldnamen.Add(Veldnaam);
                                 }
                             }
                         }
