@@ -114,7 +114,7 @@ namespace RenteNix
             string VeldDefault = mcbVeldTypes.GetSelectedColumn("VeldDefault").ToString();
             cbNullable.Checked = VeldNullable;
             tbTabelVeldLengte.Text = VeldLengte.ToString();
-            tbDefault.Text = VeldDefault.ToString();
+            tbDefault.Text = VeldDefault;
         }
 
         private void VulDGV()
@@ -163,10 +163,10 @@ namespace RenteNix
                 tbUIVolgorde.Select();
                 return;
             }
-            string ss = tbVeldType.Text.ToLower();
+            string VeldType = tbVeldType.Text.ToLower();
             // The check is case-insensitive, but the type is stored as typed. It also accepts date
             // and decimal, which the combo does not list.
-            if (ss!= "varchar" && ss!="int" && ss!="tiny" && ss!="date" && ss!="datetime" && ss!= "time" && ss!="double" && ss != "decimal" && ss!="text" )
+            if (VeldType!= "varchar" && VeldType!="int" && VeldType!="tiny" && VeldType!="date" && VeldType!="datetime" && VeldType!= "time" && VeldType!="double" && VeldType != "decimal" && VeldType!="text" )
            { 
                 ZendatixMessageBoxNew.Show("Geen geldig tabelveldtype", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
                 return;
@@ -176,13 +176,13 @@ namespace RenteNix
             // rejects.
             try
             { TabelVeldLengte = Convert.ToInt32(tbTabelVeldLengte.Text); } catch {}
-            if(ss=="varchar" && TabelVeldLengte==0)
+            if(VeldType=="varchar" && TabelVeldLengte==0)
             {
                 ZendatixMessageBoxNew.Show("Geef een lengte voor de varchar", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
                 return;
             }
             // Date types are forced to nullable and override the checkbox.
-            if (ss=="date" || ss=="datetime")
+            if (VeldType=="date" || VeldType=="datetime")
             {
                 cbNullable.Checked = true;
             }
@@ -194,7 +194,7 @@ namespace RenteNix
             }
             catch { }
             TabVolgorde = Convert.ToInt32(tbUIVolgorde.Text);
-            addNewRow(tbTabelVeldNaam.Text, tbVeldType.Text, TabelVeldLengte, Convert.ToBoolean(cbPrimary.Checked), Convert.ToBoolean(cbIndex.Checked), Convert.ToBoolean(cbNullable.Checked), Convert.ToBoolean(cbZendatixVeld.Checked), Convert.ToBoolean(cbDirectoryVeld.Checked), tbDefault.Text, tbCommentaar.Text, Convert.ToBoolean(cbAutoIncrement.Checked), now, TabVolgorde,Convert.ToBoolean(cbUITabstop.Checked));
+            addNewRow(tbTabelVeldNaam.Text, tbVeldType.Text, TabelVeldLengte, cbPrimary.Checked, cbIndex.Checked, cbNullable.Checked, cbZendatixVeld.Checked, cbDirectoryVeld.Checked, tbDefault.Text, tbCommentaar.Text, cbAutoIncrement.Checked, now, TabVolgorde,cbUITabstop.Checked);
             // The counter moves past the key field's own tab order so the added standard fields
             // follow it. For example, ID at 1 with log and code fields on gives the log fields 2
             // to 6, Code 7, Actief 8, LastChangeDate 9, and the box then shows 10. With both off,
@@ -300,14 +300,12 @@ namespace RenteNix
             {
                 return;
             }
-            string ss = dgvTabel.Columns[e.ColumnIndex].Name;
-            int i = -1;
-            i = e.RowIndex;
-            if (ss == "knDelete")
+            string KolomNaam = dgvTabel.Columns[e.ColumnIndex].Name;
+            if (KolomNaam == "knDelete")
             {
                 DataTable dt = (DataTable)(dgvTabel.DataSource);
                 // This removes the row from the DataTable outright rather than marking it deleted.
-                dt.Rows.Remove(((DataRowView)dgvTabel.Rows[i].DataBoundItem).Row);                        // the clicked row, also when the grid is sorted
+                dt.Rows.Remove(((DataRowView)dgvTabel.Rows[e.RowIndex].DataBoundItem).Row);                        // the clicked row, also when the grid is sorted
                 dgvTabel.DataSource = dt;
             }
         }
