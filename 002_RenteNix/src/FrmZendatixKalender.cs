@@ -36,7 +36,7 @@ namespace RenteNix
 
         private void knCancel_Click(object sender, EventArgs e)
         {
-            pubSelectedDate = Convert.ToDateTime(pubInitialDate);
+            pubSelectedDate = pubInitialDate;
             Close();
         }
     }

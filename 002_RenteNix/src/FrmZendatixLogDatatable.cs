@@ -49,7 +49,7 @@ namespace RenteNix
         protected override void dgvSelect_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == -1 || e.ColumnIndex == -1) { return; } // header cell is undefined
-            string cb = dgvSelect.Columns[e.ColumnIndex].Name;
+            string KolomNaam = dgvSelect.Columns[e.ColumnIndex].Name;
             RegelNummer = e.RowIndex;
             pubFirstDisplayScrollingRowIndex = dgvSelect.FirstDisplayedScrollingRowIndex;
             if (RegelNummerGemarkeerd > -1)
@@ -59,7 +59,7 @@ namespace RenteNix
             RegelNummerGemarkeerd = RegelNummer;
             Formulieren.DGVMarkeerRegel(dgvSelect, RegelNummerGemarkeerd, true);
 
-            if (cb == "knBekijk")
+            if (KolomNaam == "knBekijk")
             {
                 string HTML = ZendatixMarkDown.clZendatixMarkDown.MarkDownToHTML(dgvSelect.Rows[RegelNummer].Cells["LogDatatableInhoud"].Value.ToString());
                 HTML = HTML.Replace("<table>", "<table border=\"1\">");
