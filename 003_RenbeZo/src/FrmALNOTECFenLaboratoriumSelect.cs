@@ -27,13 +27,11 @@ namespace RenbeZo
             // The table name is built per branch: "MA" + Program.VestigingString +
             // "ALNOTECFenLaboratorium", so each branch reads its own laboratory table.
             string sqlTabel = "Select * from MA" + Program.VestigingString + "ALNOTECFenLaboratorium as ALNOTECFenLaboratorium";
-            bool wordtgebruikt = false;
             if (rbActief.Checked)
             {
                 // With the active-only option checked, inactive laboratories are left out of the
                 // list.
                 sqlTabel += " where FenLaboratoriumActief = true ";
-                wordtgebruikt = true;
             }
 
             // Sorting by code keeps the row order stable, so the stored scroll position points at

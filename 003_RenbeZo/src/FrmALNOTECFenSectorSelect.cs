@@ -27,12 +27,12 @@ namespace RenbeZo
             await Task.Delay(1);
             // The maintenance form opens without a sector, for adding a new one, and joins the
             // same MDI parent when there is one.
-            FrmALNOTECFenSectorMaint FF = new();
+            FrmALNOTECFenSectorMaint frmMaint = new();
             if (MdiParent != null)
             {
-                FF.MdiParent = this.MdiParent;
+                frmMaint.MdiParent = this.MdiParent;
             }
-            FF.Show();
+            frmMaint.Show();
         }
 
         /// <summary>
@@ -64,12 +64,12 @@ namespace RenbeZo
             sqlTabel += " order by FenSectorCode;";
 
 
-            DataTable DT = await ZendatixMySql.dtAlgemeenAsync(sqlTabel, "", "Terug");
+            DataTable dtALNOTECFenSector = await ZendatixMySql.dtAlgemeenAsync(sqlTabel, "", "Terug");
 
             // The query text is stored on the grid so later refreshes can rerun the same filter.
             dgvSelect.pubSQLDGV = sqlTabel;
             dgvSelect.Columns.Clear();
-            dgvSelect.DataSource = DT;
+            dgvSelect.DataSource = dtALNOTECFenSector;
             Formulieren.AddTekstKolom(dgvSelect, "FenSectorCode", "Code", "FenSectorCode", 10, 0, "", "L", false);
             Formulieren.AddTekstKolom(dgvSelect, "FenSectorNaam", "Naam", "FenSectorNaam", 30, 0, "", "L", false);
             // The Actief checkbox is only useful when inactive sectors are listed too; with the

@@ -65,13 +65,11 @@ namespace RenbeZo
             // The table name is built per branch: "MA" + Program.VestigingString +
             // "ALNOTECFenSoortLid", so each branch reads its own table.
             string sqlTabel = "Select * from MA" + Program.VestigingString + "ALNOTECFenSoortLid as ALNOTECFenSoortLid";
-            bool wordtgebruikt = false;
             if (rbActief.Checked)
             {
                 // With the active-only option checked, inactive member types are left out of the
                 // list.
                 sqlTabel += " where SoortLidActief = true ";
-                wordtgebruikt = true;
             }
 
             // Sorting by code keeps the row order stable, so the stored scroll position points at

@@ -65,14 +65,12 @@ namespace RenbeZo
             // The table name is built per establishment from Program.VestigingString, so each
             // establishment reads its own organisations table.
             string SQLTabel = "Select * from MA" + Program.VestigingString + "ALNOTECOrganisaties as ALNOTECOrganisaties";
-            bool blnWhereIngebracht = false;
 
             if (rbActief.Checked)
             {
                 // Leading and trailing spaces keep the clause apart from the table alias and the
                 // order by that follows.
                 SQLTabel = SQLTabel + " where OrgActief = true ";
-                blnWhereIngebracht = true;
             }
 
 

@@ -74,11 +74,11 @@ namespace RenbeZo
 
             // Columns are cleared again after the await because the grid may have been touched
             // while the query ran.
-            DataTable talg = await ZendatixMySql.dtAlgemeenAsync(sqlTabel, "", "Terug", false);
+            DataTable dtALNOTECSubgroepTypes = await ZendatixMySql.dtAlgemeenAsync(sqlTabel, "", "Terug", false);
             // The query text is stored on the grid so the same selection can be run again later.
             this.dgvSelect.pubSQLDGV = sqlTabel;
             this.dgvSelect.Columns.Clear();
-            this.dgvSelect.DataSource = talg;
+            this.dgvSelect.DataSource = dtALNOTECSubgroepTypes;
             Formulieren.AddTekstKolom(this.dgvSelect, "SubgroepTypeCode", "Code", "SubgroepTypeCode", 10, 0, "", "L", false, true, false, false, "");
             Formulieren.AddTekstKolom(this.dgvSelect, "SubgroepTypeNaam", "Naam", "SubgroepTypeNaam", 30, 0, "", "L", false, true, false, false, "");
             // The Actief checkbox column is only shown when inactive rows can appear in the list.
