@@ -20,8 +20,7 @@ namespace RenbeZo
         #region Class methods
         protected override async Task<bool> Bewaar()
         {
-            bool successfulSave = await ALNOTECFenSoortLid.SaveDataFromForm(this);
-            if (successfulSave == true)
+            if (await ALNOTECFenSoortLid.SaveDataFromForm(this))
             {
                 // The form closes only after a successful save; on failure it stays open with the
                 // entered values.

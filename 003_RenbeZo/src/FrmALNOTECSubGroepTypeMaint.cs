@@ -53,7 +53,7 @@ namespace RenbeZo
             tbSubgroepTypeCode.Text = tbSubgroepTypeCode.Text.ToUpper();
         }
 
-        private async void FrmMAMRBSubgroepTypesMaint_Shown(object sender, EventArgs e)
+        private async void FrmALNOTECSubGroepTypeMaint_Shown(object sender, EventArgs e)
         {
             RenteNix.Formulieren.ZendatixVelden(this, RenteNix.Program.ZendatixColor);
             
@@ -482,9 +482,9 @@ namespace RenbeZo
             this.tbSubgroepTypeNaam.TextOld = null;
             this.Controls.Add(this.tbSubgroepTypeNaam);
             // 
-            // FrmMAMRBSubgroepTypesMaint
+            // FrmALNOTECSubGroepTypeMaint
             // 
-            this.Shown += new System.EventHandler(this.FrmMAMRBSubgroepTypesMaint_Shown);
+            this.Shown += new System.EventHandler(this.FrmALNOTECSubGroepTypeMaint_Shown);
             // 
             // ttZendatix 
             // 
