@@ -21,8 +21,8 @@ namespace RenbeZo
             RenteNix.Program.Vestiging = Vestiging;
             RenteNix.Program.VestigingString = Program.VestigingString;
             RenteNix.Program.AantalCijfersClientTabel = Program.AantalCijfersClientTabel;
-            RenteNix.Program.ApplicatiePrefix = "ALNOTEC";
-            RenteNix.Program.ZendatixColor = System.Drawing.Color.MistyRose;
+            RenteNix.Program.ApplicatiePrefix = Program.ApplicatiePrefix;
+            RenteNix.Program.ZendatixColor = Program.ZendatixColor;
             // This copies in the other direction: the shared library's flag overwrites the local
             // one.
             Program.ZendatixMedewerker = RenteNix.Program.ZendatixMedewerker;

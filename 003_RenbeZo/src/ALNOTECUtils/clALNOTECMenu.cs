@@ -119,17 +119,15 @@ namespace RenbeZo.ALNOTECUtils
         {
             ToolStripMenuItem tsmApplicatie = new ToolStripMenuItem("Applicatie");
             msMain.Items.Add(tsmApplicatie);
-            // Named for CRM but labelled Export Excel; it only groups the Categorieen and
-            // Definitie items.
-            ToolStripMenuItem tsmApplicatieCRM = new ToolStripMenuItem("Export Excel");
-            tsmApplicatie.DropDownItems.Add(tsmApplicatieCRM);
+            ToolStripMenuItem tsmApplicatieExportExcel = new ToolStripMenuItem("Export Excel");
+            tsmApplicatie.DropDownItems.Add(tsmApplicatieExportExcel);
             ToolStripMenuItem tsmExportExcelCategorie = new ToolStripMenuItem("Categorieen");
             tsmExportExcelCategorie.ToolTipText = "Onderhouden en bewerken Export Excel categorieen";
-            tsmApplicatieCRM.DropDownItems.Add(tsmExportExcelCategorie);
+            tsmApplicatieExportExcel.DropDownItems.Add(tsmExportExcelCategorie);
             tsmExportExcelCategorie.Click += TsmExportExcelCategorie_Click;
             ToolStripMenuItem tsmExportExcelDefinitie = new ToolStripMenuItem("Definitie");
             tsmExportExcelDefinitie.ToolTipText = "Definieren Export Excel queries";
-            tsmApplicatieCRM.DropDownItems.Add(tsmExportExcelDefinitie);
+            tsmApplicatieExportExcel.DropDownItems.Add(tsmExportExcelDefinitie);
             ToolStripMenuItem tsmCodeGeneratieLog = new ToolStripMenuItem("CodeGeneratieLog");
             tsmCodeGeneratieLog.ToolTipText = "Een overzicht van de laatste CodeGeneratie (DataLayer) per tabel";
             tsmApplicatie.DropDownItems.Add(tsmCodeGeneratieLog);
