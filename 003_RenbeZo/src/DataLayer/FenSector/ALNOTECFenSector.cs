@@ -171,8 +171,7 @@ namespace RenbeZo.DataLayer.FenSector
                 }
                 return false;
             }
-            string strFilter = "";
-            strFilter = "FenSectorID = " + pubFenSectorID;   
+            string strFilter = "FenSectorID = " + pubFenSectorID;   
             var foundRows = pubdtALNOTECFenSector.Select(strFilter);
             DataTable dtTmp = new DataTable();
             if (foundRows.GetUpperBound(0) != -1)
@@ -209,8 +208,7 @@ namespace RenbeZo.DataLayer.FenSector
                 }
                 return false;
             }
-            string strFilter = "";
-            strFilter = "FenSectorID = " + pubFenSectorID;   
+            string strFilter = "FenSectorID = " + pubFenSectorID;   
             var foundRows = pubdtALNOTECFenSector.Select(strFilter);
             DataTable dtTmp = new DataTable();
             if (foundRows.GetUpperBound(0) != -1)
@@ -326,17 +324,17 @@ namespace RenbeZo.DataLayer.FenSector
             {
                 return false;
             }
-            DataTable pubFormulierVelden = FormulierVelden(Formulier);
-            if (pubFormulierVelden == null)
+            DataTable dtFormulierVeld = FormulierVelden(Formulier);
+            if (dtFormulierVeld == null)
             {
                 return false;
             }
-            if (pubFormulierVelden.Rows.Count == 0)
+            if (dtFormulierVeld.Rows.Count == 0)
             {
                 RenteNix.ZendatixMessageBoxNew.Show("Geen formuliervelden gedefinieerd voor " + Formulier.Name + ", waarschuw Voorbeeldbureau", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None);
                 return false;
             }
-            return DataLayersUtil.WritePropertiesToForm(Formulier, pubFormulierVelden, this);
+            return DataLayersUtil.WritePropertiesToForm(Formulier, dtFormulierVeld, this);
             }
     #endregion
         #region Methoden SaveDataFromForm, bijbehorend bij SaveData
@@ -415,8 +413,7 @@ namespace RenbeZo.DataLayer.FenSector
                 {
                 if (_dtALNOTECFenSectorActief.Columns.Count == 0)
                     {
-                    string strFilter = "";
-                    strFilter = "FenSectorActief = true";
+                    string strFilter = "FenSectorActief = true";
                     var foundRows = pubdtALNOTECFenSector.Select(strFilter);
                     if (foundRows.GetUpperBound(0) > -1)
                         {
@@ -471,8 +468,7 @@ namespace RenbeZo.DataLayer.FenSector
         private DataTable pubdtFormulierVelden = new DataTable();
         private bool LaadDataToFormSync(ZendatixForm Formulier)
             {
-            ALNOTECFenSector DatalayerClass = this;
-            return LaadDataToFormSync(DatalayerClass, Formulier);
+            return LaadDataToFormSync(this, Formulier);
             }
         public bool LaadDataToFormSync(ALNOTECFenSector ALNOTECFenSectorDossier, ZendatixForm Formulier)
             {

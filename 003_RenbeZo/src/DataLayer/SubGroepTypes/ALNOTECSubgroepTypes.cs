@@ -332,7 +332,7 @@ namespace RenbeZo.DataLayer.SubGroepTypes
              
          }
          private bool LaadDataToFormSync(ZendatixForm Formulier) {
-             var ALNOTECSubgroepTypesDossier = this; return LaadDataToFormSync(ALNOTECSubgroepTypesDossier, Formulier);
+             return LaadDataToFormSync(this, Formulier);
          }
          static public System.Data.DataTable dtALNOTECSubgroepTypesActief { get { if (_dtALNOTECSubgroepTypesActief.Columns.Count == 0) { var Found = pubdtALNOTECSubgroepTypes.Select("SubgroepTypeActief = true");
      if(Found.GetUpperBound(0) > -1) _dtALNOTECSubgroepTypesActief = Found.CopyToDataTable(); else _dtALNOTECSubgroepTypesActief = pubdtALNOTECSubgroepTypes;} return _dtALNOTECSubgroepTypesActief; } set { _dtALNOTECSubgroepTypesActief = value; } }
