@@ -35,13 +35,10 @@ namespace VelmeVo
             // Skips the login prompt and message box while the designer loads the form.
             if (base.DesignMode)
                 return;
-            Control control1 = (Control)knZendatixNieuw;
-            control1.Text = "AccountView";
-            Control control2 = (Control)knZendatixNieuw;
-            Color color = Color.Yellow;
-            control2.BackColor = color;
-            this.ttZendatix.SetToolTip((Control)knZendatixNieuw, "Maak verbinding met AccountView");
-            ((Control)this.tbFormulierNaam).Visible = false;
+            knZendatixNieuw.Text = "AccountView";
+            knZendatixNieuw.BackColor = Color.Yellow;
+            this.ttZendatix.SetToolTip(knZendatixNieuw, "Maak verbinding met AccountView");
+            this.tbFormulierNaam.Visible = false;
             WindowState = FormWindowState.Maximized;
             string _Tekst = "Druk op de knop AccountView om verbinding met AccountView te maken, bevoegdheid Bestand/Administraties is nodig binnen AccountView.\r\nKies nadat de administraties zijn opgehaald een administratie uit de lijst";
             ZendatixMessageBoxNew.Show(_Tekst: _Tekst, _Titel: "", _Buttons: MessageBoxButtons.OK, _Icon: MessageBoxIcon.None, _Blokkend: true, _Vraag: "", _Optie: "n/a");
@@ -53,7 +50,7 @@ namespace VelmeVo
         protected virtual async void ZetRegelOpBewaren(
           int RegelnummerTeBewaren)
         {
-            this.dgvSelect.Rows[RegelnummerTeBewaren].Cells["cbBewaren"].Value = (object)true;
+            this.dgvSelect.Rows[RegelnummerTeBewaren].Cells["cbBewaren"].Value = true;
             await this.VulKleurtjes();
             if (!this.BewaarMededelingGegeven)
             {
@@ -104,9 +101,7 @@ namespace VelmeVo
             Program.oAV.AvLogout(Program.AV);
             if (data != null && data.Rows.Count > 0)
             {
-                if (data.Rows.Count <= 0)
-                    return;
-                ((Control)this.knZendatixNieuw).BackColor = Color.Green;
+                this.knZendatixNieuw.BackColor = Color.Green;
                 string[,] _Kolommen = new string[2, 3]
                 {
           {
@@ -120,20 +115,20 @@ namespace VelmeVo
             "250"
           }
                 };
-                Formulieren.MaakMcb((Form)this, this.tbFormulierNaam, data, "mcbAdministraties", _Kolommen, "ADM_CODE", "ADM_CODE", this.ttZendatix, _Begrensd: false);
+                Formulieren.MaakMcb(this, this.tbFormulierNaam, data, "mcbAdministraties", _Kolommen, "ADM_CODE", "ADM_CODE", this.ttZendatix, _Begrensd: false);
                 // Swaps the field for the control MaakMcb added, so the handler attaches to the
                 // combo actually shown.
-                this.mcbAdministraties = (MultiColumnComboBox)((Control)this).Controls["mcbAdministraties"];
-                ((ComboBox)this.mcbAdministraties).SelectedIndexChanged += new EventHandler(this.McbAdministraties_SelectedIndexChanged);
+                this.mcbAdministraties = (MultiColumnComboBox)Controls["mcbAdministraties"];
+                this.mcbAdministraties.SelectedIndexChanged += new EventHandler(this.McbAdministraties_SelectedIndexChanged);
             }
             else
             {
-                ((Control)this.tbFormulierNaam).Visible = true;
-                ((Control)this.tbFormulierNaam).Text = "Administratiecode";
-                ((Control)this.tbFormulierNaam).Select();
-                ((Control)this.tbFormulierNaam).Leave -= new EventHandler(this.TbFormulierNaam_Leave);
-                ((Control)this.tbFormulierNaam).Leave += new EventHandler(this.TbFormulierNaam_Leave);
-                ((Control)this.knZendatixNieuw).BackColor = Color.Green;
+                this.tbFormulierNaam.Visible = true;
+                this.tbFormulierNaam.Text = "Administratiecode";
+                this.tbFormulierNaam.Select();
+                this.tbFormulierNaam.Leave -= new EventHandler(this.TbFormulierNaam_Leave);
+                this.tbFormulierNaam.Leave += new EventHandler(this.TbFormulierNaam_Leave);
+                this.knZendatixNieuw.BackColor = Color.Green;
             }
         }
 
@@ -203,37 +198,37 @@ namespace VelmeVo
             ((System.ComponentModel.ISupportInitialize)_bindingSource).BeginInit();
             gbActief.SuspendLayout();
             SuspendLayout();
-            ttZendatix.SetToolTip((Control)knZendatixVervers, "Haal opnieuw gegevens uit database op");
-            ttZendatix.SetToolTip((Control)knZendatixNieuw, "Voer een nieuw item in met behulp van een onderhoud formulier");
-            ttZendatix.SetToolTip((Control)rbAlles, "Laat ook de niet actieve items zien");
-            ttZendatix.SetToolTip((Control)rbActief, "Alleen actieve items");
-            ttZendatix.SetToolTip((Control)knZendatixToon, "Toon verborgen kolommen");
-            ((Control)knAlles).Location = new Point(685, 17);
+            ttZendatix.SetToolTip(knZendatixVervers, "Haal opnieuw gegevens uit database op");
+            ttZendatix.SetToolTip(knZendatixNieuw, "Voer een nieuw item in met behulp van een onderhoud formulier");
+            ttZendatix.SetToolTip(rbAlles, "Laat ook de niet actieve items zien");
+            ttZendatix.SetToolTip(rbActief, "Alleen actieve items");
+            ttZendatix.SetToolTip(knZendatixToon, "Toon verborgen kolommen");
+            knAlles.Location = new Point(685, 17);
             knAlles.Name = "knAlles";
-            knAlles.pubBijbehorendeTextBox = (ZendatixTextBox)null;
+            knAlles.pubBijbehorendeTextBox = null;
             knAlles.ContextHelpID = "FrmZendatixSelect.knAlles";
             knAlles.ZendatixVeld = false;
-            ((Control)knAlles).Size = new Size(75, 23);
-            ((Control)knAlles).TabIndex = 8;
-            ((Control)knAlles).Text = "Allen";
-            ttZendatix.SetToolTip((Control)knAlles, "Zet alle debiteuren op Electronisch verzenden facturen");
+            knAlles.Size = new Size(75, 23);
+            knAlles.TabIndex = 8;
+            knAlles.Text = "Allen";
+            ttZendatix.SetToolTip(knAlles, "Zet alle debiteuren op Electronisch verzenden facturen");
             knAlles.UseVisualStyleBackColor = true;
-            ((Control)knAlles).Visible = false;
-            ((Control)knAlles).Click += new EventHandler(knAlles_Click);
+            knAlles.Visible = false;
+            knAlles.Click += new EventHandler(knAlles_Click);
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1017, 489);
-            this.Controls.Add((Control)knAlles);
+            this.Controls.Add(knAlles);
             this.Name = "FrmAVContactProperties";
-            ((Control)this).Text = "FrmAVContactProperties";
+            Text = "FrmAVContactProperties";
             this.Load += new EventHandler(this.FrmAVContactProperties_Load);
-            this.Controls.SetChildIndex((Control)knZendatixToon, 0);
-            this.Controls.SetChildIndex((Control)this.tbFormulierNaam, 0);
-            this.Controls.SetChildIndex((Control)knZendatixSluiten, 0);
-            this.Controls.SetChildIndex((Control)knZendatixVervers, 0);
-            this.Controls.SetChildIndex((Control)knZendatixNieuw, 0);
-            this.Controls.SetChildIndex((Control)gbActief, 0);
-            this.Controls.SetChildIndex((Control)knAlles, 0);
+            this.Controls.SetChildIndex(knZendatixToon, 0);
+            this.Controls.SetChildIndex(this.tbFormulierNaam, 0);
+            this.Controls.SetChildIndex(knZendatixSluiten, 0);
+            this.Controls.SetChildIndex(knZendatixVervers, 0);
+            this.Controls.SetChildIndex(knZendatixNieuw, 0);
+            this.Controls.SetChildIndex(gbActief, 0);
+            this.Controls.SetChildIndex(knAlles, 0);
             ((System.ComponentModel.ISupportInitialize)dtData).EndInit();
             ((System.ComponentModel.ISupportInitialize)_bindingSource).EndInit();
             gbActief.ResumeLayout(false);

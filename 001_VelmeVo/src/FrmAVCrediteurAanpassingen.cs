@@ -32,7 +32,7 @@ namespace VelmeVo
         {
             components = new System.ComponentModel.Container();
             AutoScaleMode = AutoScaleMode.Font;
-            ((Control)this).Text = "FrmAVCrediteurAanpassingen";
+            Text = "FrmAVCrediteurAanpassingen";
         }
     }
 }
