@@ -59,26 +59,26 @@ namespace VelmeVo
             {
                 // CellLeave (on Windows) and CellValidating fire before the edit is committed, so the
                 // typed text is read from EditedFormattedValue rather than Value.
-                var neiuw = dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].EditedFormattedValue.ToString().Trim();
+                var nieuwMailBus = dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].EditedFormattedValue.ToString().Trim();
                 // A business address counts only when it is longer than two characters and
                 // contains '@'. A changed address marks the row; it then fills whichever of the
                 // invoice and reminder addresses is still empty.
-                if (neiuw.Length > 2 && neiuw.IndexOf('@') > -1)
+                if (nieuwMailBus.Length > 2 && nieuwMailBus.IndexOf('@') > -1)
                 {
-                    if (neiuw != dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value.ToString().Trim())
+                    if (nieuwMailBus != dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value.ToString().Trim())
                     {
                         ZetRegelOpBewaren(e.RowIndex);
                     }
-                    dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value = neiuw;
+                    dgvSelect.Rows[e.RowIndex].Cells["Mail_Bus"].Value = nieuwMailBus;
                     if (dgvSelect.Rows[e.RowIndex].Cells["EmailFactuur"].Value.ToString() == "")
                     {
-                        dgvSelect.Rows[e.RowIndex].Cells["EmailFactuur"].Value = neiuw;
+                        dgvSelect.Rows[e.RowIndex].Cells["EmailFactuur"].Value = nieuwMailBus;
                         ZetRegelOpBewaren(e.RowIndex);
 
                     }
                     if (dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].Value.ToString() == "")
                     {
-                        dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].Value = neiuw;
+                        dgvSelect.Rows[e.RowIndex].Cells["EmailAanmaning"].Value = nieuwMailBus;
                         ZetRegelOpBewaren(e.RowIndex);
                     }
                 }
