@@ -39,7 +39,7 @@ namespace LordaNex
             get{return tbZendatixText.Text; }
             set { tbZendatixText.Text = value; }
         }
-        public string Text
+        public new string Text
         {
             get { return tbZendatixText.Text; }
             set { tbZendatixText.Text = value; }
